@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Diagnostics;
 using System.Xml.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Threading;
 using System.Globalization;
 

@@ -27,6 +27,9 @@ namespace TeXCVWin
                         capLibroBindingSource.Position = i;
                     i++;
                 }
+            // Mono raises no CurrentChanged for the first entry added, so the title and the
+            // buttons are set here.
+            capLibroBindingSource.ResetBindings(false);
             Publication.PopulateComboBox(languageComboBox);
             buttonOpenFLink.SetFields(linkTextBox, Program.LP.BookChapterDir);
             buttonOpenFCites.SetFields(citesLinkTextBox, Program.LP.BookChapterCitesDir);

@@ -427,7 +427,7 @@ namespace TeXCVWin
             // 
             // isRelevantCheckBox
             // 
-            this.isRelevantCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tesisDirBindingSource, "IsRelevant", true));
+            this.isRelevantCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tesisDirBindingSource, "IsRelevant", true));
             this.isRelevantCheckBox.Location = new System.Drawing.Point(402, 198);
             this.isRelevantCheckBox.Name = "isRelevantCheckBox";
             this.isRelevantCheckBox.Size = new System.Drawing.Size(40, 24);
@@ -460,7 +460,7 @@ namespace TeXCVWin
             // 
             // publishLinkCheckBox
             // 
-            this.publishLinkCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tesisDirBindingSource, "PublishLink", true));
+            this.publishLinkCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tesisDirBindingSource, "PublishLink", true));
             this.publishLinkCheckBox.Location = new System.Drawing.Point(523, 132);
             this.publishLinkCheckBox.Name = "publishLinkCheckBox";
             this.publishLinkCheckBox.Size = new System.Drawing.Size(29, 24);

@@ -29,6 +29,9 @@ namespace TeXCVWin
                     // if o matches none, the position stays at the first entry.
                     n++;
                 }
+            // Mono raises no CurrentChanged for the first entry added, so the title and the
+            // buttons are set here.
+            tesisDirBindingSource.ResetBindings(false);
             foreach (string s in Publication.LanguageNames)
                 languageComboBox.Items.Add(s);
             buttonCitesLink.SetFields(citesLinkTextBox, Program.LP.TesisDirDir);

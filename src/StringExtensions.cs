@@ -53,7 +53,7 @@ namespace TeXCVWin
         /// string replace for spanish purposes
         /// characters with an accent are replaced by their counterpart wiothout accent
         /// </summary>
-        public static string RemoveSpanishSpecificCharacters(string ss)
+        public static string RemoveSpanishSpecificCharacters(this string ss)
         {
             // Handles only acute and grave vowels and ñ in both cases; ü and other marks are kept
             // as they are.
@@ -215,7 +215,7 @@ namespace TeXCVWin
 
         // remove all duplicated words in a list and clear off spaces
         //  alpha beta, alpha  -> alpha,beta
-        public static string RemoveDuplicateWordsInList(string s)
+        public static string RemoveDuplicateWordsInList(this string s)
         {
             string tc = "";
             string[] all = s.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);

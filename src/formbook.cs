@@ -30,6 +30,9 @@ namespace TeXCVWin
                 }
             }
 
+            // Mono raises no CurrentChanged for the first entry added, so the title and the
+            // buttons are set here.
+            bookBindingSource.ResetBindings(false);
             Publication.PopulateComboBox(languageComboBox);
             buttonOpenFCites.SetFields(citesLinkTextBox, Program.LP.BookCitesDir);
             buttonOpenFLink.SetFields(linkTextBox, Program.LP.BookDir);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WinFormAux;
 
 namespace TeXCVWin
 {
@@ -38,6 +37,9 @@ namespace TeXCVWin
                     }
                 }
             }
+            // Mono raises no CurrentChanged for the first entry added, so the title and the
+            // buttons are set here.
+            journalBindingSource.ResetBindings(false);
             foreach (string st in Publication.LanguageNames)
                 languageComboBox.Items.Add(st);
 

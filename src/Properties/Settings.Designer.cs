@@ -86,6 +86,7 @@ namespace TeXCVWin.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsSerializeAsAttribute(global::System.Configuration.SettingsSerializeAs.Binary)]
         public object LastSuccessfulQueries {
             get {
                 return ((object)(this["LastSuccessfulQueries"]));
@@ -97,6 +98,7 @@ namespace TeXCVWin.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsSerializeAsAttribute(global::System.Configuration.SettingsSerializeAs.Binary)]
         public object LastTextQueries {
             get {
                 return ((object)(this["LastTextQueries"]));
