@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -322,7 +321,8 @@ namespace TeXCVWin
         }
 
         /// <summary>
-        /// Replaces each \FIELD{Name} by the value of the entry's property Name.
+        /// Replaces each \FIELD{Name} by the value of the entry's property Name; a name that the
+        /// class lacks, or a property that cannot be read for this entry, gives an empty text.
         /// </summary>
         static string FillFormat(string format, ResearchActivity ra)
         {
@@ -332,11 +332,14 @@ namespace TeXCVWin
             {
                 int close = AuxiliaryLib.FindClosingDelimiter(format, "{", i + field.Length - 1);
                 string name = format.Substring(i + field.Length, close - i - field.Length);
-                PropertyInfo pi = ra.GetType().GetProperty(name);
-                if (pi == null)
-                    throw new Exception(ra.GetType().Name + " has no field " + name);
-                object v = pi.GetValue(ra, null);
-                string s = v is double ? ((double)v).ToString("F" + Properties.Settings.Default.NumDecimals) : Convert.ToString(v);
+                string s = "";
+                try
+                {
+                    object v = ra.GetType().GetProperty(name).GetValue(ra, null);
+                    s = v is double ? ((double)v).ToString("F" + Properties.Settings.Default.NumDecimals) : Convert.ToString(v);
+                }
+                catch
+                { }
                 format = format.Substring(0, i) + s + format.Substring(close + 1);
                 i = format.IndexOf(field, i + s.Length);
             }

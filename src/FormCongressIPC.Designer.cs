@@ -180,7 +180,7 @@ namespace TeXCVWin
             // congressNameTextBox
             // 
             this.congressNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "CongressName", true));
-            this.congressNameTextBox.Location = new System.Drawing.Point(180, 35);
+            this.congressNameTextBox.Location = new System.Drawing.Point(240, 35);
             this.congressNameTextBox.Name = "congressNameTextBox";
             this.congressNameTextBox.Size = new System.Drawing.Size(300, 22);
             this.congressNameTextBox.TabIndex = 1;
@@ -193,7 +193,7 @@ namespace TeXCVWin
             "Internacional sin actas",
             "Nacional con actas",
             "Nacional sin actas"});
-            this.congressTypeComboBox.Location = new System.Drawing.Point(180, 65);
+            this.congressTypeComboBox.Location = new System.Drawing.Point(240, 65);
             this.congressTypeComboBox.Name = "congressTypeComboBox";
             this.congressTypeComboBox.Size = new System.Drawing.Size(300, 22);
             this.congressTypeComboBox.TabIndex = 2;
@@ -201,7 +201,7 @@ namespace TeXCVWin
             // dateTextBox
             // 
             this.dateTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "Date", true));
-            this.dateTextBox.Location = new System.Drawing.Point(180, 95);
+            this.dateTextBox.Location = new System.Drawing.Point(240, 95);
             this.dateTextBox.Name = "dateTextBox";
             this.dateTextBox.Size = new System.Drawing.Size(300, 22);
             this.dateTextBox.TabIndex = 3;
@@ -209,7 +209,7 @@ namespace TeXCVWin
             // addressTextBox
             // 
             this.addressTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "Address", true));
-            this.addressTextBox.Location = new System.Drawing.Point(180, 125);
+            this.addressTextBox.Location = new System.Drawing.Point(240, 125);
             this.addressTextBox.Name = "addressTextBox";
             this.addressTextBox.Size = new System.Drawing.Size(300, 22);
             this.addressTextBox.TabIndex = 4;
@@ -217,7 +217,7 @@ namespace TeXCVWin
             // roleComboBox
             // 
             this.roleComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "Role", true));
-            this.roleComboBox.Location = new System.Drawing.Point(180, 155);
+            this.roleComboBox.Location = new System.Drawing.Point(240, 155);
             this.roleComboBox.Name = "roleComboBox";
             this.roleComboBox.Size = new System.Drawing.Size(300, 22);
             this.roleComboBox.TabIndex = 5;
@@ -225,7 +225,7 @@ namespace TeXCVWin
             // numberOfReviewsTextBox
             // 
             this.numberOfReviewsTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "NumberOfReviews", true));
-            this.numberOfReviewsTextBox.Location = new System.Drawing.Point(180, 185);
+            this.numberOfReviewsTextBox.Location = new System.Drawing.Point(240, 185);
             this.numberOfReviewsTextBox.Name = "numberOfReviewsTextBox";
             this.numberOfReviewsTextBox.Size = new System.Drawing.Size(300, 22);
             this.numberOfReviewsTextBox.TabIndex = 6;
@@ -233,7 +233,7 @@ namespace TeXCVWin
             // iSBNProceedingsTextBox
             // 
             this.iSBNProceedingsTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "ISBNProceedings", true));
-            this.iSBNProceedingsTextBox.Location = new System.Drawing.Point(180, 215);
+            this.iSBNProceedingsTextBox.Location = new System.Drawing.Point(240, 215);
             this.iSBNProceedingsTextBox.Name = "iSBNProceedingsTextBox";
             this.iSBNProceedingsTextBox.Size = new System.Drawing.Size(300, 22);
             this.iSBNProceedingsTextBox.TabIndex = 7;
@@ -241,7 +241,7 @@ namespace TeXCVWin
             // externalLinkTextBox
             // 
             this.externalLinkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "ExternalLink", true));
-            this.externalLinkTextBox.Location = new System.Drawing.Point(180, 245);
+            this.externalLinkTextBox.Location = new System.Drawing.Point(240, 245);
             this.externalLinkTextBox.Name = "externalLinkTextBox";
             this.externalLinkTextBox.Size = new System.Drawing.Size(300, 22);
             this.externalLinkTextBox.TabIndex = 8;
@@ -249,7 +249,7 @@ namespace TeXCVWin
             // researchLineTextBox
             // 
             this.researchLineTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "ResearchLine", true));
-            this.researchLineTextBox.Location = new System.Drawing.Point(180, 275);
+            this.researchLineTextBox.Location = new System.Drawing.Point(240, 275);
             this.researchLineTextBox.Name = "researchLineTextBox";
             this.researchLineTextBox.Size = new System.Drawing.Size(300, 22);
             this.researchLineTextBox.TabIndex = 9;
@@ -257,7 +257,7 @@ namespace TeXCVWin
             // isRelevantCheckBox
             // 
             this.isRelevantCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.congressCommitteeBindingSource, "IsRelevant", true));
-            this.isRelevantCheckBox.Location = new System.Drawing.Point(180, 305);
+            this.isRelevantCheckBox.Location = new System.Drawing.Point(240, 305);
             this.isRelevantCheckBox.Name = "isRelevantCheckBox";
             this.isRelevantCheckBox.Size = new System.Drawing.Size(22, 22);
             this.isRelevantCheckBox.TabIndex = 10;
@@ -265,7 +265,7 @@ namespace TeXCVWin
             // linkTextBox
             // 
             this.linkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "Link", true));
-            this.linkTextBox.Location = new System.Drawing.Point(180, 335);
+            this.linkTextBox.Location = new System.Drawing.Point(240, 335);
             this.linkTextBox.Name = "linkTextBox";
             this.linkTextBox.Size = new System.Drawing.Size(300, 22);
             this.linkTextBox.TabIndex = 11;
@@ -273,7 +273,7 @@ namespace TeXCVWin
             // notesToPrintTextBox
             // 
             this.notesToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "NotesToPrint", true));
-            this.notesToPrintTextBox.Location = new System.Drawing.Point(180, 365);
+            this.notesToPrintTextBox.Location = new System.Drawing.Point(240, 365);
             this.notesToPrintTextBox.Multiline = true;
             this.notesToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesToPrintTextBox.Name = "notesToPrintTextBox";
@@ -283,7 +283,7 @@ namespace TeXCVWin
             // notesNotToPrintTextBox
             // 
             this.notesNotToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressCommitteeBindingSource, "NotesNotToPrint", true));
-            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(180, 433);
+            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(240, 433);
             this.notesNotToPrintTextBox.Multiline = true;
             this.notesNotToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesNotToPrintTextBox.Name = "notesNotToPrintTextBox";
@@ -294,7 +294,7 @@ namespace TeXCVWin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(500, 513);
+            this.ClientSize = new System.Drawing.Size(560, 513);
             this.Controls.Add(congressNameLabel);
             this.Controls.Add(this.congressNameTextBox);
             this.Controls.Add(congressTypeLabel);

@@ -170,7 +170,7 @@ namespace TeXCVWin
             // wasLecturerCheckBox
             // 
             this.wasLecturerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.courseBindingSource, "WasLecturer", true));
-            this.wasLecturerCheckBox.Location = new System.Drawing.Point(180, 35);
+            this.wasLecturerCheckBox.Location = new System.Drawing.Point(240, 35);
             this.wasLecturerCheckBox.Name = "wasLecturerCheckBox";
             this.wasLecturerCheckBox.Size = new System.Drawing.Size(22, 22);
             this.wasLecturerCheckBox.TabIndex = 1;
@@ -178,7 +178,7 @@ namespace TeXCVWin
             // lecturerTextBox
             // 
             this.lecturerTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "Lecturer", true));
-            this.lecturerTextBox.Location = new System.Drawing.Point(180, 65);
+            this.lecturerTextBox.Location = new System.Drawing.Point(240, 65);
             this.lecturerTextBox.Name = "lecturerTextBox";
             this.lecturerTextBox.Size = new System.Drawing.Size(300, 22);
             this.lecturerTextBox.TabIndex = 2;
@@ -186,7 +186,7 @@ namespace TeXCVWin
             // locationTextBox
             // 
             this.locationTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "Location", true));
-            this.locationTextBox.Location = new System.Drawing.Point(180, 95);
+            this.locationTextBox.Location = new System.Drawing.Point(240, 95);
             this.locationTextBox.Name = "locationTextBox";
             this.locationTextBox.Size = new System.Drawing.Size(300, 22);
             this.locationTextBox.TabIndex = 3;
@@ -194,7 +194,7 @@ namespace TeXCVWin
             // topicTextBox
             // 
             this.topicTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "Topic", true));
-            this.topicTextBox.Location = new System.Drawing.Point(180, 125);
+            this.topicTextBox.Location = new System.Drawing.Point(240, 125);
             this.topicTextBox.Name = "topicTextBox";
             this.topicTextBox.Size = new System.Drawing.Size(300, 22);
             this.topicTextBox.TabIndex = 4;
@@ -202,7 +202,7 @@ namespace TeXCVWin
             // hoursTextBox
             // 
             this.hoursTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "Hours", true));
-            this.hoursTextBox.Location = new System.Drawing.Point(180, 155);
+            this.hoursTextBox.Location = new System.Drawing.Point(240, 155);
             this.hoursTextBox.Name = "hoursTextBox";
             this.hoursTextBox.Size = new System.Drawing.Size(300, 22);
             this.hoursTextBox.TabIndex = 5;
@@ -210,7 +210,7 @@ namespace TeXCVWin
             // organizationTextBox
             // 
             this.organizationTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "Organization", true));
-            this.organizationTextBox.Location = new System.Drawing.Point(180, 185);
+            this.organizationTextBox.Location = new System.Drawing.Point(240, 185);
             this.organizationTextBox.Name = "organizationTextBox";
             this.organizationTextBox.Size = new System.Drawing.Size(300, 22);
             this.organizationTextBox.TabIndex = 6;
@@ -218,7 +218,7 @@ namespace TeXCVWin
             // datesTextBox
             // 
             this.datesTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "Dates", true));
-            this.datesTextBox.Location = new System.Drawing.Point(180, 215);
+            this.datesTextBox.Location = new System.Drawing.Point(240, 215);
             this.datesTextBox.Name = "datesTextBox";
             this.datesTextBox.Size = new System.Drawing.Size(300, 22);
             this.datesTextBox.TabIndex = 7;
@@ -226,7 +226,7 @@ namespace TeXCVWin
             // researchLineTextBox
             // 
             this.researchLineTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "ResearchLine", true));
-            this.researchLineTextBox.Location = new System.Drawing.Point(180, 245);
+            this.researchLineTextBox.Location = new System.Drawing.Point(240, 245);
             this.researchLineTextBox.Name = "researchLineTextBox";
             this.researchLineTextBox.Size = new System.Drawing.Size(300, 22);
             this.researchLineTextBox.TabIndex = 8;
@@ -234,7 +234,7 @@ namespace TeXCVWin
             // isRelevantCheckBox
             // 
             this.isRelevantCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.courseBindingSource, "IsRelevant", true));
-            this.isRelevantCheckBox.Location = new System.Drawing.Point(180, 275);
+            this.isRelevantCheckBox.Location = new System.Drawing.Point(240, 275);
             this.isRelevantCheckBox.Name = "isRelevantCheckBox";
             this.isRelevantCheckBox.Size = new System.Drawing.Size(22, 22);
             this.isRelevantCheckBox.TabIndex = 9;
@@ -242,7 +242,7 @@ namespace TeXCVWin
             // linkTextBox
             // 
             this.linkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "Link", true));
-            this.linkTextBox.Location = new System.Drawing.Point(180, 305);
+            this.linkTextBox.Location = new System.Drawing.Point(240, 305);
             this.linkTextBox.Name = "linkTextBox";
             this.linkTextBox.Size = new System.Drawing.Size(300, 22);
             this.linkTextBox.TabIndex = 10;
@@ -250,7 +250,7 @@ namespace TeXCVWin
             // notesToPrintTextBox
             // 
             this.notesToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "NotesToPrint", true));
-            this.notesToPrintTextBox.Location = new System.Drawing.Point(180, 335);
+            this.notesToPrintTextBox.Location = new System.Drawing.Point(240, 335);
             this.notesToPrintTextBox.Multiline = true;
             this.notesToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesToPrintTextBox.Name = "notesToPrintTextBox";
@@ -260,7 +260,7 @@ namespace TeXCVWin
             // notesNotToPrintTextBox
             // 
             this.notesNotToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.courseBindingSource, "NotesNotToPrint", true));
-            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(180, 403);
+            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(240, 403);
             this.notesNotToPrintTextBox.Multiline = true;
             this.notesNotToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesNotToPrintTextBox.Name = "notesNotToPrintTextBox";
@@ -271,7 +271,7 @@ namespace TeXCVWin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(500, 483);
+            this.ClientSize = new System.Drawing.Size(560, 483);
             this.Controls.Add(wasLecturerLabel);
             this.Controls.Add(this.wasLecturerCheckBox);
             this.Controls.Add(lecturerLabel);

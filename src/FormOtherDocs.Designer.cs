@@ -180,7 +180,7 @@ namespace TeXCVWin
             // classificationCodeTextBox
             // 
             this.classificationCodeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "ClassificationCode", true));
-            this.classificationCodeTextBox.Location = new System.Drawing.Point(180, 35);
+            this.classificationCodeTextBox.Location = new System.Drawing.Point(240, 35);
             this.classificationCodeTextBox.Name = "classificationCodeTextBox";
             this.classificationCodeTextBox.Size = new System.Drawing.Size(300, 22);
             this.classificationCodeTextBox.TabIndex = 1;
@@ -188,7 +188,7 @@ namespace TeXCVWin
             // descriptionTextBox
             // 
             this.descriptionTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "Description", true));
-            this.descriptionTextBox.Location = new System.Drawing.Point(180, 65);
+            this.descriptionTextBox.Location = new System.Drawing.Point(240, 65);
             this.descriptionTextBox.Multiline = true;
             this.descriptionTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.descriptionTextBox.Name = "descriptionTextBox";
@@ -198,7 +198,7 @@ namespace TeXCVWin
             // dateTextBox
             // 
             this.dateTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "Date", true));
-            this.dateTextBox.Location = new System.Drawing.Point(180, 133);
+            this.dateTextBox.Location = new System.Drawing.Point(240, 133);
             this.dateTextBox.Name = "dateTextBox";
             this.dateTextBox.Size = new System.Drawing.Size(300, 22);
             this.dateTextBox.TabIndex = 3;
@@ -206,7 +206,7 @@ namespace TeXCVWin
             // externalLinkTextBox
             // 
             this.externalLinkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "ExternalLink", true));
-            this.externalLinkTextBox.Location = new System.Drawing.Point(180, 163);
+            this.externalLinkTextBox.Location = new System.Drawing.Point(240, 163);
             this.externalLinkTextBox.Name = "externalLinkTextBox";
             this.externalLinkTextBox.Size = new System.Drawing.Size(300, 22);
             this.externalLinkTextBox.TabIndex = 4;
@@ -214,7 +214,7 @@ namespace TeXCVWin
             // otherTextInfoLabelTextBox
             // 
             this.otherTextInfoLabelTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "OtherTextInfoLabel", true));
-            this.otherTextInfoLabelTextBox.Location = new System.Drawing.Point(180, 193);
+            this.otherTextInfoLabelTextBox.Location = new System.Drawing.Point(240, 193);
             this.otherTextInfoLabelTextBox.Name = "otherTextInfoLabelTextBox";
             this.otherTextInfoLabelTextBox.Size = new System.Drawing.Size(300, 22);
             this.otherTextInfoLabelTextBox.TabIndex = 5;
@@ -222,7 +222,7 @@ namespace TeXCVWin
             // otherTextInfoContentTextBox
             // 
             this.otherTextInfoContentTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "OtherTextInfoContent", true));
-            this.otherTextInfoContentTextBox.Location = new System.Drawing.Point(180, 223);
+            this.otherTextInfoContentTextBox.Location = new System.Drawing.Point(240, 223);
             this.otherTextInfoContentTextBox.Name = "otherTextInfoContentTextBox";
             this.otherTextInfoContentTextBox.Size = new System.Drawing.Size(300, 22);
             this.otherTextInfoContentTextBox.TabIndex = 6;
@@ -230,7 +230,7 @@ namespace TeXCVWin
             // otherNumericalInfoLabelTextBox
             // 
             this.otherNumericalInfoLabelTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "OtherNumericalInfoLabel", true));
-            this.otherNumericalInfoLabelTextBox.Location = new System.Drawing.Point(180, 253);
+            this.otherNumericalInfoLabelTextBox.Location = new System.Drawing.Point(240, 253);
             this.otherNumericalInfoLabelTextBox.Name = "otherNumericalInfoLabelTextBox";
             this.otherNumericalInfoLabelTextBox.Size = new System.Drawing.Size(300, 22);
             this.otherNumericalInfoLabelTextBox.TabIndex = 7;
@@ -238,7 +238,7 @@ namespace TeXCVWin
             // otherNumericalInfoContentTextBox
             // 
             this.otherNumericalInfoContentTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "OtherNumericalInfoContent", true));
-            this.otherNumericalInfoContentTextBox.Location = new System.Drawing.Point(180, 283);
+            this.otherNumericalInfoContentTextBox.Location = new System.Drawing.Point(240, 283);
             this.otherNumericalInfoContentTextBox.Name = "otherNumericalInfoContentTextBox";
             this.otherNumericalInfoContentTextBox.Size = new System.Drawing.Size(300, 22);
             this.otherNumericalInfoContentTextBox.TabIndex = 8;
@@ -246,7 +246,7 @@ namespace TeXCVWin
             // researchLineTextBox
             // 
             this.researchLineTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "ResearchLine", true));
-            this.researchLineTextBox.Location = new System.Drawing.Point(180, 313);
+            this.researchLineTextBox.Location = new System.Drawing.Point(240, 313);
             this.researchLineTextBox.Name = "researchLineTextBox";
             this.researchLineTextBox.Size = new System.Drawing.Size(300, 22);
             this.researchLineTextBox.TabIndex = 9;
@@ -254,7 +254,7 @@ namespace TeXCVWin
             // isRelevantCheckBox
             // 
             this.isRelevantCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.otherDocumentsBindingSource, "IsRelevant", true));
-            this.isRelevantCheckBox.Location = new System.Drawing.Point(180, 343);
+            this.isRelevantCheckBox.Location = new System.Drawing.Point(240, 343);
             this.isRelevantCheckBox.Name = "isRelevantCheckBox";
             this.isRelevantCheckBox.Size = new System.Drawing.Size(22, 22);
             this.isRelevantCheckBox.TabIndex = 10;
@@ -262,7 +262,7 @@ namespace TeXCVWin
             // linkTextBox
             // 
             this.linkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "Link", true));
-            this.linkTextBox.Location = new System.Drawing.Point(180, 373);
+            this.linkTextBox.Location = new System.Drawing.Point(240, 373);
             this.linkTextBox.Name = "linkTextBox";
             this.linkTextBox.Size = new System.Drawing.Size(300, 22);
             this.linkTextBox.TabIndex = 11;
@@ -270,7 +270,7 @@ namespace TeXCVWin
             // notesToPrintTextBox
             // 
             this.notesToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "NotesToPrint", true));
-            this.notesToPrintTextBox.Location = new System.Drawing.Point(180, 403);
+            this.notesToPrintTextBox.Location = new System.Drawing.Point(240, 403);
             this.notesToPrintTextBox.Multiline = true;
             this.notesToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesToPrintTextBox.Name = "notesToPrintTextBox";
@@ -280,7 +280,7 @@ namespace TeXCVWin
             // notesNotToPrintTextBox
             // 
             this.notesNotToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.otherDocumentsBindingSource, "NotesNotToPrint", true));
-            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(180, 471);
+            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(240, 471);
             this.notesNotToPrintTextBox.Multiline = true;
             this.notesNotToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesNotToPrintTextBox.Name = "notesNotToPrintTextBox";
@@ -291,7 +291,7 @@ namespace TeXCVWin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(500, 551);
+            this.ClientSize = new System.Drawing.Size(560, 551);
             this.Controls.Add(classificationCodeLabel);
             this.Controls.Add(this.classificationCodeTextBox);
             this.Controls.Add(descriptionLabel);

@@ -60,14 +60,14 @@ namespace TeXCVWin
                                : comboBoxSQL.Text;
 
             // A query of two characters or fewer is taken as none, and every entry in the database
-            // becomes a candidate.
+            // becomes a candidate; the candidates are a copy, since found may be cleared later.
             if (comboBoxSQL.Text.Trim().Length > 2)
             {
                 dummylist = AuxiliaryLib.QuerySQL(sqlquery);
             }
             else
             {
-                dummylist = Program.LP.TheList;
+                dummylist = new List<ResearchActivity>(Program.LP.TheList);
             }
 
             // Only a query that returned entries is stored in the history.
@@ -133,8 +133,7 @@ namespace TeXCVWin
                 if (comboBoxQUery.Text.Trim().Length < 1 && comboBoxSQL.Text.Trim().Length < 2)
                     return;
 
-                // Shares the list object with the query result or with Program.LP.TheList, so
-                // clearing found on the next search also clears that list.
+                // Shares the list object with the candidates, never with Program.LP.TheList.
                 found = dummylist;
                 foreach(ResearchActivity ra in found)
                 {

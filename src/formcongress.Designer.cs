@@ -299,7 +299,7 @@ namespace TeXCVWin
             // titleTextBox
             // 
             this.titleTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Title", true));
-            this.titleTextBox.Location = new System.Drawing.Point(180, 35);
+            this.titleTextBox.Location = new System.Drawing.Point(240, 35);
             this.titleTextBox.Name = "titleTextBox";
             this.titleTextBox.Size = new System.Drawing.Size(300, 22);
             this.titleTextBox.TabIndex = 1;
@@ -307,7 +307,7 @@ namespace TeXCVWin
             // authorTextBox
             // 
             this.authorTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Author", true));
-            this.authorTextBox.Location = new System.Drawing.Point(180, 65);
+            this.authorTextBox.Location = new System.Drawing.Point(240, 65);
             this.authorTextBox.Name = "authorTextBox";
             this.authorTextBox.Size = new System.Drawing.Size(300, 22);
             this.authorTextBox.TabIndex = 2;
@@ -315,7 +315,7 @@ namespace TeXCVWin
             // yearTextBox
             // 
             this.yearTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Year", true));
-            this.yearTextBox.Location = new System.Drawing.Point(180, 95);
+            this.yearTextBox.Location = new System.Drawing.Point(240, 95);
             this.yearTextBox.Name = "yearTextBox";
             this.yearTextBox.Size = new System.Drawing.Size(300, 22);
             this.yearTextBox.TabIndex = 3;
@@ -323,7 +323,7 @@ namespace TeXCVWin
             // languageComboBox
             // 
             this.languageComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Language", true));
-            this.languageComboBox.Location = new System.Drawing.Point(180, 125);
+            this.languageComboBox.Location = new System.Drawing.Point(240, 125);
             this.languageComboBox.Name = "languageComboBox";
             this.languageComboBox.Size = new System.Drawing.Size(300, 22);
             this.languageComboBox.TabIndex = 4;
@@ -331,7 +331,7 @@ namespace TeXCVWin
             // congressNameTextBox
             // 
             this.congressNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "CongressName", true));
-            this.congressNameTextBox.Location = new System.Drawing.Point(180, 155);
+            this.congressNameTextBox.Location = new System.Drawing.Point(240, 155);
             this.congressNameTextBox.Name = "congressNameTextBox";
             this.congressNameTextBox.Size = new System.Drawing.Size(300, 22);
             this.congressNameTextBox.TabIndex = 5;
@@ -339,7 +339,7 @@ namespace TeXCVWin
             // addressTextBox
             // 
             this.addressTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Address", true));
-            this.addressTextBox.Location = new System.Drawing.Point(180, 185);
+            this.addressTextBox.Location = new System.Drawing.Point(240, 185);
             this.addressTextBox.Name = "addressTextBox";
             this.addressTextBox.Size = new System.Drawing.Size(300, 22);
             this.addressTextBox.TabIndex = 6;
@@ -347,7 +347,7 @@ namespace TeXCVWin
             // editorialTextBox
             // 
             this.editorialTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Editorial", true));
-            this.editorialTextBox.Location = new System.Drawing.Point(180, 215);
+            this.editorialTextBox.Location = new System.Drawing.Point(240, 215);
             this.editorialTextBox.Name = "editorialTextBox";
             this.editorialTextBox.Size = new System.Drawing.Size(300, 22);
             this.editorialTextBox.TabIndex = 7;
@@ -355,7 +355,7 @@ namespace TeXCVWin
             // pagIniTextBox
             // 
             this.pagIniTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "PagIni", true));
-            this.pagIniTextBox.Location = new System.Drawing.Point(180, 245);
+            this.pagIniTextBox.Location = new System.Drawing.Point(240, 245);
             this.pagIniTextBox.Name = "pagIniTextBox";
             this.pagIniTextBox.Size = new System.Drawing.Size(300, 22);
             this.pagIniTextBox.TabIndex = 8;
@@ -363,7 +363,7 @@ namespace TeXCVWin
             // pagFinTextBox
             // 
             this.pagFinTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "PagFin", true));
-            this.pagFinTextBox.Location = new System.Drawing.Point(180, 275);
+            this.pagFinTextBox.Location = new System.Drawing.Point(240, 275);
             this.pagFinTextBox.Name = "pagFinTextBox";
             this.pagFinTextBox.Size = new System.Drawing.Size(300, 22);
             this.pagFinTextBox.TabIndex = 9;
@@ -371,7 +371,7 @@ namespace TeXCVWin
             // isbnTextBox
             // 
             this.isbnTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Isbn", true));
-            this.isbnTextBox.Location = new System.Drawing.Point(180, 305);
+            this.isbnTextBox.Location = new System.Drawing.Point(240, 305);
             this.isbnTextBox.Name = "isbnTextBox";
             this.isbnTextBox.Size = new System.Drawing.Size(300, 22);
             this.isbnTextBox.TabIndex = 10;
@@ -379,7 +379,7 @@ namespace TeXCVWin
             // claseCongresoTextBox
             // 
             this.claseCongresoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "ClaseCongreso", true));
-            this.claseCongresoTextBox.Location = new System.Drawing.Point(180, 335);
+            this.claseCongresoTextBox.Location = new System.Drawing.Point(240, 335);
             this.claseCongresoTextBox.Name = "claseCongresoTextBox";
             this.claseCongresoTextBox.Size = new System.Drawing.Size(300, 22);
             this.claseCongresoTextBox.TabIndex = 11;
@@ -387,7 +387,7 @@ namespace TeXCVWin
             // tipoContribTextBox
             // 
             this.tipoContribTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "TipoContrib", true));
-            this.tipoContribTextBox.Location = new System.Drawing.Point(180, 365);
+            this.tipoContribTextBox.Location = new System.Drawing.Point(240, 365);
             this.tipoContribTextBox.Name = "tipoContribTextBox";
             this.tipoContribTextBox.Size = new System.Drawing.Size(300, 22);
             this.tipoContribTextBox.TabIndex = 12;
@@ -395,7 +395,7 @@ namespace TeXCVWin
             // speakerCheckBox
             // 
             this.speakerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.congressBindingSource, "Speaker", true));
-            this.speakerCheckBox.Location = new System.Drawing.Point(180, 395);
+            this.speakerCheckBox.Location = new System.Drawing.Point(240, 395);
             this.speakerCheckBox.Name = "speakerCheckBox";
             this.speakerCheckBox.Size = new System.Drawing.Size(22, 22);
             this.speakerCheckBox.TabIndex = 13;
@@ -403,7 +403,7 @@ namespace TeXCVWin
             // externalLinkTextBox
             // 
             this.externalLinkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "ExternalLink", true));
-            this.externalLinkTextBox.Location = new System.Drawing.Point(180, 425);
+            this.externalLinkTextBox.Location = new System.Drawing.Point(240, 425);
             this.externalLinkTextBox.Name = "externalLinkTextBox";
             this.externalLinkTextBox.Size = new System.Drawing.Size(300, 22);
             this.externalLinkTextBox.TabIndex = 14;
@@ -411,7 +411,7 @@ namespace TeXCVWin
             // linkTextBox
             // 
             this.linkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "Link", true));
-            this.linkTextBox.Location = new System.Drawing.Point(180, 455);
+            this.linkTextBox.Location = new System.Drawing.Point(240, 455);
             this.linkTextBox.Name = "linkTextBox";
             this.linkTextBox.Size = new System.Drawing.Size(300, 22);
             this.linkTextBox.TabIndex = 15;
@@ -419,7 +419,7 @@ namespace TeXCVWin
             // citesLinkTextBox
             // 
             this.citesLinkTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "CitesLink", true));
-            this.citesLinkTextBox.Location = new System.Drawing.Point(180, 485);
+            this.citesLinkTextBox.Location = new System.Drawing.Point(240, 485);
             this.citesLinkTextBox.Name = "citesLinkTextBox";
             this.citesLinkTextBox.Size = new System.Drawing.Size(300, 22);
             this.citesLinkTextBox.TabIndex = 16;
@@ -427,7 +427,7 @@ namespace TeXCVWin
             // citesTextTextBox
             // 
             this.citesTextTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "CitesText", true));
-            this.citesTextTextBox.Location = new System.Drawing.Point(180, 515);
+            this.citesTextTextBox.Location = new System.Drawing.Point(240, 515);
             this.citesTextTextBox.Name = "citesTextTextBox";
             this.citesTextTextBox.Size = new System.Drawing.Size(300, 22);
             this.citesTextTextBox.TabIndex = 17;
@@ -435,7 +435,7 @@ namespace TeXCVWin
             // userDefinedBiBTeXTagTextBox
             // 
             this.userDefinedBiBTeXTagTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "UserDefinedBiBTeXTag", true));
-            this.userDefinedBiBTeXTagTextBox.Location = new System.Drawing.Point(180, 545);
+            this.userDefinedBiBTeXTagTextBox.Location = new System.Drawing.Point(240, 545);
             this.userDefinedBiBTeXTagTextBox.Name = "userDefinedBiBTeXTagTextBox";
             this.userDefinedBiBTeXTagTextBox.Size = new System.Drawing.Size(300, 22);
             this.userDefinedBiBTeXTagTextBox.TabIndex = 18;
@@ -443,7 +443,7 @@ namespace TeXCVWin
             // researchLineTextBox
             // 
             this.researchLineTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "ResearchLine", true));
-            this.researchLineTextBox.Location = new System.Drawing.Point(180, 575);
+            this.researchLineTextBox.Location = new System.Drawing.Point(240, 575);
             this.researchLineTextBox.Name = "researchLineTextBox";
             this.researchLineTextBox.Size = new System.Drawing.Size(300, 22);
             this.researchLineTextBox.TabIndex = 19;
@@ -451,7 +451,7 @@ namespace TeXCVWin
             // isRelevantCheckBox
             // 
             this.isRelevantCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.congressBindingSource, "IsRelevant", true));
-            this.isRelevantCheckBox.Location = new System.Drawing.Point(180, 605);
+            this.isRelevantCheckBox.Location = new System.Drawing.Point(240, 605);
             this.isRelevantCheckBox.Name = "isRelevantCheckBox";
             this.isRelevantCheckBox.Size = new System.Drawing.Size(22, 22);
             this.isRelevantCheckBox.TabIndex = 20;
@@ -459,7 +459,7 @@ namespace TeXCVWin
             // publishLinkCheckBox
             // 
             this.publishLinkCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.congressBindingSource, "PublishLink", true));
-            this.publishLinkCheckBox.Location = new System.Drawing.Point(180, 635);
+            this.publishLinkCheckBox.Location = new System.Drawing.Point(240, 635);
             this.publishLinkCheckBox.Name = "publishLinkCheckBox";
             this.publishLinkCheckBox.Size = new System.Drawing.Size(22, 22);
             this.publishLinkCheckBox.TabIndex = 21;
@@ -467,7 +467,7 @@ namespace TeXCVWin
             // notesToPrintTextBox
             // 
             this.notesToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "NotesToPrint", true));
-            this.notesToPrintTextBox.Location = new System.Drawing.Point(180, 665);
+            this.notesToPrintTextBox.Location = new System.Drawing.Point(240, 665);
             this.notesToPrintTextBox.Multiline = true;
             this.notesToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesToPrintTextBox.Name = "notesToPrintTextBox";
@@ -477,7 +477,7 @@ namespace TeXCVWin
             // notesNotToPrintTextBox
             // 
             this.notesNotToPrintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.congressBindingSource, "NotesNotToPrint", true));
-            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(180, 733);
+            this.notesNotToPrintTextBox.Location = new System.Drawing.Point(240, 733);
             this.notesNotToPrintTextBox.Multiline = true;
             this.notesNotToPrintTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.notesNotToPrintTextBox.Name = "notesNotToPrintTextBox";
@@ -486,16 +486,16 @@ namespace TeXCVWin
             // 
             // buttonAddMe1
             // 
-            this.buttonAddMe1.Location = new System.Drawing.Point(490, 65);
+            this.buttonAddMe1.Location = new System.Drawing.Point(550, 65);
             this.buttonAddMe1.Name = "buttonAddMe1";
-            this.buttonAddMe1.Size = new System.Drawing.Size(59, 23);
+            this.buttonAddMe1.Size = new System.Drawing.Size(70, 28);
             this.buttonAddMe1.TabIndex = 24;
             // 
             // buttonOpenEL
             // 
-            this.buttonOpenEL.Location = new System.Drawing.Point(490, 425);
+            this.buttonOpenEL.Location = new System.Drawing.Point(550, 425);
             this.buttonOpenEL.Name = "buttonOpenEL";
-            this.buttonOpenEL.Size = new System.Drawing.Size(77, 23);
+            this.buttonOpenEL.Size = new System.Drawing.Size(77, 28);
             this.buttonOpenEL.TabIndex = 25;
             this.buttonOpenEL.Text = "Open";
             this.buttonOpenEL.UseVisualStyleBackColor = true;
@@ -503,21 +503,21 @@ namespace TeXCVWin
             // 
             // buttonOpenFLink
             // 
-            this.buttonOpenFLink.Location = new System.Drawing.Point(490, 455);
+            this.buttonOpenFLink.Location = new System.Drawing.Point(550, 455);
             this.buttonOpenFLink.Name = "buttonOpenFLink";
             this.buttonOpenFLink.Size = new System.Drawing.Size(67, 25);
             this.buttonOpenFLink.TabIndex = 26;
             // 
             // buttonOpenFCites
             // 
-            this.buttonOpenFCites.Location = new System.Drawing.Point(490, 485);
+            this.buttonOpenFCites.Location = new System.Drawing.Point(550, 485);
             this.buttonOpenFCites.Name = "buttonOpenFCites";
             this.buttonOpenFCites.Size = new System.Drawing.Size(67, 25);
             this.buttonOpenFCites.TabIndex = 27;
             // 
             // buttonClip
             // 
-            this.buttonClip.Location = new System.Drawing.Point(490, 545);
+            this.buttonClip.Location = new System.Drawing.Point(550, 545);
             this.buttonClip.Name = "buttonClip";
             this.buttonClip.Size = new System.Drawing.Size(120, 36);
             this.buttonClip.TabIndex = 28;
@@ -527,21 +527,21 @@ namespace TeXCVWin
             // 
             // buttonAbstract1
             // 
-            this.buttonAbstract1.Location = new System.Drawing.Point(490, 605);
+            this.buttonAbstract1.Location = new System.Drawing.Point(550, 605);
             this.buttonAbstract1.Name = "buttonAbstract1";
             this.buttonAbstract1.Size = new System.Drawing.Size(120, 36);
             this.buttonAbstract1.TabIndex = 29;
             // 
             // buttonCopyAsBibTeX1
             // 
-            this.buttonCopyAsBibTeX1.Location = new System.Drawing.Point(490, 665);
+            this.buttonCopyAsBibTeX1.Location = new System.Drawing.Point(550, 665);
             this.buttonCopyAsBibTeX1.Name = "buttonCopyAsBibTeX1";
             this.buttonCopyAsBibTeX1.Size = new System.Drawing.Size(120, 36);
             this.buttonCopyAsBibTeX1.TabIndex = 30;
             // 
             // buttonDumpAllToClipboard1
             // 
-            this.buttonDumpAllToClipboard1.Location = new System.Drawing.Point(490, 725);
+            this.buttonDumpAllToClipboard1.Location = new System.Drawing.Point(550, 725);
             this.buttonDumpAllToClipboard1.Name = "buttonDumpAllToClipboard1";
             this.buttonDumpAllToClipboard1.Size = new System.Drawing.Size(120, 36);
             this.buttonDumpAllToClipboard1.TabIndex = 31;
@@ -551,14 +551,14 @@ namespace TeXCVWin
             this.assprojectstext1.Location = new System.Drawing.Point(12, 825);
             this.assprojectstext1.Name = "assprojectstext1";
             this.assprojectstext1.publi = null;
-            this.assprojectstext1.Size = new System.Drawing.Size(470, 40);
+            this.assprojectstext1.Size = new System.Drawing.Size(530, 40);
             this.assprojectstext1.TabIndex = 32;
             // 
             // formcongress
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 877);
+            this.ClientSize = new System.Drawing.Size(700, 877);
             this.Controls.Add(this.buttonAddMe1);
             this.Controls.Add(this.buttonOpenEL);
             this.Controls.Add(this.buttonOpenFLink);

@@ -87,11 +87,16 @@ namespace TeXCVWin.Tests
         }
 
         [Fact]
-        public void MainWindowMenuOpensEveryEditingWindow()
+        public void MainWindowReopensTheLastFileAndItsMenuOpensEveryWindow()
         {
-            Helpers.NewDatabase(OneOfEach().ToArray());
+            string file = Path.Combine(Helpers.TempDir(), "last.xml");
+            Form1.SaveDatabase(Helpers.NewDatabase(OneOfEach().ToArray()), file);
+            Properties.Settings.Default.LastFileName = file;
+            Program.LP = new ListOfPublications();
             Form1 form = new Form1();
             form.Show();
+            Assert.Equal(9, Program.LP.TheList.Count);
+            Assert.Equal("CV database - " + file, form.Text);
             MenuStrip menu = form.MainMenuStrip;
             Assert.Equal(new[] { "&File", "&Edit", "&Tools" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
 

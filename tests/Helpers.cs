@@ -24,6 +24,7 @@ namespace TeXCVWin.Tests
             Program.LP = new ListOfPublications();
             Program.LP.OwnerName = "Ana";
             Program.LP.OwnerSurname = "Lopez";
+            Program.databasemodified = false;
             foreach (ResearchActivity ra in entries)
             {
                 Program.LP.TheList.Add(ra);
@@ -62,23 +63,22 @@ namespace TeXCVWin.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer hands every modal dialog it opens to handle (by default the
-        /// dialog is closed); returns the dialogs' types.
+        /// Runs action while a timer hands the topmost modal dialog to handle at each tick (by
+        /// default the dialog is closed); returns the types of the dialogs seen.
         /// </summary>
         public static List<string> Dialogs(Action action, Action<Form> handle = null)
         {
             List<Form> seen = new List<Form>();
             Timer t = new Timer();
-            t.Interval = 300;
+            t.Interval = 200;
             t.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal && !seen.Contains(f))
-                    {
-                        seen.Add(f);
-                        if (handle != null) handle(f); else f.Close();
-                        break;
-                    }
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (top == null)
+                    return;
+                if (!seen.Contains(top))
+                    seen.Add(top);
+                if (handle != null) handle(top); else top.Close();
             };
             t.Start();
             action();
