@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace TeXCVWin
 {
     /// <summary>
-    /// Opens the file or address written in a text box, taken relative to a folder; an empty
-    /// folder means the folder of the open database file.
+    /// Opens the file or address written in a text box, taken relative to a folder, which is
+    /// itself taken relative to the folder of the open database file.
     /// </summary>
     public class ButtonOpenF : UserControl
     {
@@ -33,12 +33,7 @@ namespace TeXCVWin
             string target = box.Text.Trim();
             if (target.Length == 0) return;
             if (!target.Contains("://"))
-            {
-                string dir = folder;
-                if (string.IsNullOrEmpty(dir) && !string.IsNullOrEmpty(Form1.FileName))
-                    dir = Path.GetDirectoryName(Form1.FileName);
-                target = Path.Combine(dir ?? "", target);
-            }
+                target = Path.Combine(Form1.FileName == null ? "" : Path.GetDirectoryName(Form1.FileName), folder ?? "", target);
             AuxiliaryLib.OpenFileOrURL(target);
         }
     }

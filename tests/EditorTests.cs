@@ -160,6 +160,25 @@ namespace TeXCVWin.Tests
         }
 
         [Fact]
+        public void AbstractDumpAndToolTipsWorkOnTheCurrentEntry()
+        {
+            Book b = Titled<Book>("Control");
+            Helpers.NewDatabase(b);
+            formbook form = new formbook(b);
+            form.Show();
+            Assert.Equal("Control", Helpers.Field<MyToolTip>(form, "tooltip1").GetToolTip(Helpers.Find<TextBox>(form, "titleTextBox")));
+            Helpers.Dialogs(() => Helpers.Click(Helpers.Field<ButtonAbstract>(form, "buttonAbstract1")), dialog =>
+            {
+                dialog.Controls.OfType<TextBox>().Single().Text = "About control";
+                dialog.Controls.OfType<Button>().Single().PerformClick();
+            });
+            Helpers.Click(Helpers.Field<ButtonDumpAllToClipboard>(form, "buttonDumpAllToClipboard1"));
+            form.Close();
+            Assert.Equal("About control", b.Abstract);
+            Assert.Contains("Abstract: About control\n", Clipboard.GetText());
+        }
+
+        [Fact]
         public void ProjectsBoxShowsAndChangesTheProjectsOfAPublication()
         {
             Book b = Titled<Book>("Control");
