@@ -1447,8 +1447,8 @@ namespace TeXCVWin
         {
             get
             {
-                // This and the members below dereference jd without a check; it must be resolved
-                // first.
+                // This and the members below, up to IsScientific, dereference jd without a check;
+                // it must be resolved first.
                 return jd.ImpactThird_obsolete;
             }
 
@@ -1472,9 +1472,9 @@ namespace TeXCVWin
 
         public bool IsScientific { get { return jd.IsScientific; } }
 
-        public double RankWhenPublished { get { return jd.Rank(PubYear); } }
+        public double RankWhenPublished { get { return jd == null ? 2 : jd.Rank(PubYear); } }
 
-        public double RankNow { get { return jd.Rank(); } }
+        public double RankNow { get { return jd == null ? 2 : jd.Rank(); } }
 
         /// <summary>
         /// The lower rank is the better one; the unranked value 2 loses to any real rank.

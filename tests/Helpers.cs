@@ -88,8 +88,8 @@ namespace TeXCVWin.Tests
 
         /// <summary>
         /// Opens form on the second of two entries of its class beside an entry of another class;
-        /// with the navigator deletes the first entry and adds a new one, then goes back, types
-        /// into box and closes the form.
+        /// with the navigator deletes the first entry, adds a new one and shows it, then goes
+        /// back, types into box and closes the form.
         /// </summary>
         public static void EditAndClose<T>(Func<object, Form> open, T first, T second, string box, string shown, Func<T, string> read, Action<Form> check = null) where T : ResearchActivity
         {
@@ -104,6 +104,7 @@ namespace TeXCVWin.Tests
             nav.MoveFirstItem.PerformClick();
             nav.DeleteItem.PerformClick();
             nav.AddNewItem.PerformClick();
+            nav.MoveLastItem.PerformClick();
             nav.MoveFirstItem.PerformClick();
             tb.Text = "Edited";
             form.Close();
