@@ -192,9 +192,10 @@ namespace TeXCVWin
             j.JournalName = JNamecomboBox.SelectedItem.ToString();
             updatenamelabel();
             // EndEdit and ResetCurrentItem push the name set in code back through the binding so
-            // bound controls show it.
+            // bound controls show it; Mono refreshes them only on a reset.
             journalBindingSource.EndEdit();
             journalBindingSource.ResetCurrentItem();
+            journalBindingSource.ResetBindings(false);
 
             if (oldname.Equals(j.JournalName))
                 return;

@@ -19,9 +19,14 @@ namespace TeXCVWin.Tests
         {
             Helpers.NewDatabase();
             Journal a = Helpers.NewJournal("First", "Perez, Luis", "2010", "Gait Letters");
-            Journal b = Helpers.NewJournal("Second", "Perez, Luis", "2011", "Gait Letters");
-            Helpers.EditAndClose(o => new formjournal(o), a, b, "titleTextBox", "Second", j => j.Title,
-                f => Assert.Equal("Journal Articles [perez2011s]", f.Text));
+            Journal b = Helpers.NewJournal("Second", "Perez, Luis", "2011", "Other");
+            Helpers.EditAndClose(o => new formjournal(o), a, b, "titleTextBox", "Second", j => j.Title, f =>
+            {
+                Assert.Equal("Journal Articles [perez2011s]", f.Text);
+                Program.LP.LJD.Find(d => d.name == "Gait Letters").ImpactData.Add(new ImpactDataClass { Year = 2011, Position = 1, Total = 4 });
+                Helpers.Dialogs(() => Helpers.Find<ComboBox>(f, "JNamecomboBox").SelectedItem = "Gait Letters");
+                Assert.Equal(0.25.ToString(), Helpers.Find<TextBox>(f, "rankWhenPublishedTextBox").Text);
+            });
         }
 
         [Fact]
