@@ -191,10 +191,9 @@ namespace TeXCVWin
             // writes the same name, so oldname equals it and returns before the warning.
             j.JournalName = JNamecomboBox.SelectedItem.ToString();
             updatenamelabel();
-            // EndEdit and ResetCurrentItem push the name set in code back through the binding so
-            // bound controls show it; Mono refreshes them only on a reset.
+            // EndEdit and ResetBindings push the name set in code back through the binding so
+            // bound controls show it (Mono refreshes them only on a reset, not on ResetCurrentItem).
             journalBindingSource.EndEdit();
-            journalBindingSource.ResetCurrentItem();
             journalBindingSource.ResetBindings(false);
 
             if (oldname.Equals(j.JournalName))
