@@ -237,7 +237,7 @@ namespace TeXCVWin
 
         public static void ImportFromRIS(this Publication pu, string dt)
         {
-            pu.ImportFromBiBTex(dt,false);
+            pu.ImportFromBiBTex(dt,true);
         }
 
         public static void ImportFromBiBTex(this Publication pu, string dt)
@@ -309,7 +309,9 @@ namespace TeXCVWin
                     while (m2.IndexOf('=',ntrozo)>=0)
                     {
                         var consumido = m2.IndexOfAny(new char[] { '{', '"' }, ntrozo);
-                        var cons2 = AuxiliaryLib.FindClosingDelimiter(m2, "" + m2[consumido], consumido);
+                        // A value without braces or quotes, such as year=2001, ends before the next ',' or '}'.
+                        var sinllaves = m2.IndexOfAny(new char[] { ',', '}' }, m2.IndexOf('=', ntrozo));
+                        var cons2 = consumido < 0 || sinllaves < consumido ? sinllaves - 1 : AuxiliaryLib.FindClosingDelimiter(m2, "" + m2[consumido], consumido);
                         var consumido2 = m2.IndexOf(',', cons2);
                         var consumido3 = m2.IndexOf('}', cons2);
                         if (consumido2 > consumido3 || consumido2 < 0)
@@ -481,17 +483,17 @@ namespace TeXCVWin
                             {
                                 if (revista != null)
                                 {
-                                    revista.PagIni = int.Parse(kvp.Value.Substring(0, kvp.Value.IndexOf('-')));
+                                    revista.PagIni = int.Parse(kvp.Value.Split('-')[0]);
                                     revista.PagFin = int.Parse(kvp.Value.Substring(kvp.Value.LastIndexOf('-') + 1));
                                 }
                                 if (congreso != null)
                                 {
-                                    congreso.PagIni = int.Parse(kvp.Value.Substring(0, kvp.Value.IndexOf('-')));
+                                    congreso.PagIni = int.Parse(kvp.Value.Split('-')[0]);
                                     congreso.PagFin = int.Parse(kvp.Value.Substring(kvp.Value.LastIndexOf('-') + 1));
                                 }
                                 if (caplibro != null)
                                 {
-                                    caplibro.PagIni = int.Parse(kvp.Value.Substring(0, kvp.Value.IndexOf('-')));
+                                    caplibro.PagIni = int.Parse(kvp.Value.Split('-')[0]);
                                     caplibro.PagFin = int.Parse(kvp.Value.Substring(kvp.Value.LastIndexOf('-') + 1));
                                 }
                             }
@@ -501,19 +503,19 @@ namespace TeXCVWin
                             break;
                         case "SP":
                             if (revista != null)
-                                revista.PagIni = int.Parse(kvp.Value);
+                                revista.PagIni = AuxiliaryLib.ParseFirstDigits(kvp.Value);
                             if (congreso != null)
-                                congreso.PagIni = int.Parse(kvp.Value);
+                                congreso.PagIni = AuxiliaryLib.ParseFirstDigits(kvp.Value);
                             if (caplibro != null)
-                                caplibro.PagIni = int.Parse(kvp.Value);
+                                caplibro.PagIni = AuxiliaryLib.ParseFirstDigits(kvp.Value);
                             break;
                         case "EP":
                             if (revista != null)
-                                revista.PagFin = int.Parse(kvp.Value);
+                                revista.PagFin = AuxiliaryLib.ParseFirstDigits(kvp.Value);
                             if (congreso != null)
-                                congreso.PagFin = int.Parse(kvp.Value);
+                                congreso.PagFin = AuxiliaryLib.ParseFirstDigits(kvp.Value);
                             if (caplibro != null)
-                                caplibro.PagFin = int.Parse(kvp.Value);
+                                caplibro.PagFin = AuxiliaryLib.ParseFirstDigits(kvp.Value);
                             break;
                         case "BOOKTITLE":
                             if (congreso != null)
@@ -667,6 +669,8 @@ namespace TeXCVWin
                 i++;
                 if (i == l1) break;
             }
+            // The common part ends at a folder boundary, so "data" and "dat2" share only their parent.
+            if (i < l1 || path2[i] != Path.DirectorySeparatorChar) i = dir.Substring(0, i).LastIndexOf(Path.DirectorySeparatorChar) + 1;
             var s3 = dir.Substring(i);
             var s2 = s3.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries);
             var cant = s2.Count();
@@ -886,7 +890,8 @@ namespace TeXCVWin
                 {
                     var st1 = new SearchTerm();
                     int np;
-                    var nxx=FindClosingDelimiter(s,"\"",i+1,out np);
+                    var nxx=FindClosingDelimiter(s,"\"",i,out np);
+                    if (nxx < 0) nxx = np = s.Length; // an unclosed quote runs to the end
                     st1.str =s.Substring(i + 1,nxx-(i+1)).ToUpper();
                     st1.include = true;
                     if (i > 0 && s[i - 1] == '-')

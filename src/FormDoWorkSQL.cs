@@ -48,8 +48,7 @@ namespace TeXCVWin
         /// </summary>
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            this.listBox1.Items.Add(e.UserState);
-            this.listBox1.SelectedItem = e.UserState;
+            this.listBox1.SelectedIndex = this.listBox1.Items.Add(e.UserState);
             this.listBox1.Invalidate();
         }
 
@@ -132,7 +131,10 @@ namespace TeXCVWin
                 }
             }
 
-            Clipboard.SetText(st);
+            if (st.Length > 0)
+            {
+                Clipboard.SetText(st);
+            }
         }
     }
 }

@@ -69,7 +69,7 @@ namespace TeXCVWin {
 			buttonAddMeIP.TheTextBox = mainResearcherTextBox;
 			// The combo box is bound on Text, so the category is held as the enum member's name.
 			typeCodeComboBox.Items.AddRange(Enum.GetNames(typeof(ResearchProj.CategoriaEnum)));
-			buttonDumpAllToClipboard1.ObjectToDump = o;
+			buttonDumpAllToClipboard1.ObjectToDump = researchProjBindingSource.Current;
 		}
 		public FormResProj(object o)
 		{

@@ -23,7 +23,7 @@ namespace TeXCVWin
             int i = 0;
             foreach (ResearchProj rp in ResPros1)
             {
-                if (rp.Publications.Contains(Thepubli.BiBTeXTag)) checkedListBox1.SetItemChecked(i, true);
+                if (rp.FinancesPublication(Thepubli)) checkedListBox1.SetItemChecked(i, true);
                 i++;
             }
 

@@ -51,7 +51,7 @@ namespace TeXCVWin {
         {
             get
             {
-                // Returns 2 when position or total is unknown; any value of 1 or more is read by
+                // Returns 2 when position or total is unknown; any value above 1 is read by
                 // ImpactThird and Subdivision as "unranked".
                 if (Position == 0 || Total == 0) return 2;
                 else return (double)Position / (double)Total;
@@ -63,9 +63,8 @@ namespace TeXCVWin {
             get
             {
                 double r = Rank;
-                // A rank of exactly 1 (last place) also lands here, so the last journal in a
-                // category is treated as unranked rather than as bottom third.
-                if (r >= 1) return 0;
+                // A rank of exactly 1 (last place) is still the bottom third.
+                if (r > 1) return 0;
                 // Example: position 5 of 12 gives rank 0.4167, and ceiling(1.25) gives third 2.
                 double g = Math.Ceiling(r * 3.0);
                 return g;
@@ -79,7 +78,7 @@ namespace TeXCVWin {
             // 1000 stands for "unranked" so that Math.Min over several subdivisions always prefers
             // a real one. Example: position 5 of 12 with 4 divisions gives ceiling(1.67) = 2, the
             // second quartile.
-            if (r >= 1) return 1000; else return (int)Math.Ceiling(r * numberofdivs);
+            if (r > 1) return 1000; else return (int)Math.Ceiling(r * numberofdivs);
         }
 
     }

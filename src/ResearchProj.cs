@@ -194,7 +194,7 @@ namespace TeXCVWin
         {
             get
             {
-                return DateStart;
+                return GetYear(DateStart);
             }
         }
 
@@ -290,7 +290,7 @@ namespace TeXCVWin
                 string[] wo = Publications.Words();
                 foreach (string w in wo)
                 {
-                    List1 += "[" + w + " item \\ref{" + w + "}]" + "pag. \\pageref{" + w + "}],";
+                    List1 += "[" + w + " item \\ref{" + w + "}, " + "pag. \\pageref{" + w + "}],";
                 }
                 // Drops the trailing comma. No tags gives "".
                 if (List1.Length > 0) List1 = List1.Substring(0, List1.Length - 1);
@@ -301,11 +301,11 @@ namespace TeXCVWin
 
         /// <summary>
         /// Tags are joined by single spaces, with no leading space on the first one. A tag already
-        /// found in the string is not added again.
+        /// in the list is not added again.
         /// </summary>
         public void AddPublication(string Tag)
         {
-            if (!Publications.Contains(Tag))
+            if (!Publications.Split(' ').Contains(Tag))
             {
                 if (!(Publications == "")) Publications += " ";
                 Publications += Tag;
@@ -314,14 +314,11 @@ namespace TeXCVWin
 
 
         /// <summary>
-        /// The spaced forms are removed before the bare tag so that no doubled or stray space is
-        /// left behind. Removing "b" from "a b c" gives "a c".
+        /// Only the whole tag is removed, with its space. Removing "b" from "a b c" gives "a c".
         /// </summary>
         public void RemovePublication(string Tag)
         {
-            Publications = Publications.Replace(" " + Tag, "");
-            Publications = Publications.Replace(Tag + " ", "");
-            Publications = Publications.Replace(Tag, "");
+            Publications = string.Join(" ", Publications.Split(' ').Where(w => w != Tag));
         }
 
         public void AddPublication(Publication pu)
@@ -335,7 +332,7 @@ namespace TeXCVWin
         }
         public bool FinancesPublication(Publication pu)
         {
-            return Publications.Contains(pu.BiBTeXTag);
+            return Publications.Split(' ').Contains(pu.BiBTeXTag);
         }
     }
 }

@@ -89,8 +89,8 @@ namespace TeXCVWin
             {
                 result = result + s + separator;
             }
-            // Throws on an empty array, because the result is then shorter than separator.
-            return result.Substring(0, result.Length - separator.Length);
+            // An empty array gives "".
+            return result.Length == 0 ? result : result.Substring(0, result.Length - separator.Length);
         }
 
         public static string RemoveLastCharacter(string s)
@@ -221,9 +221,8 @@ namespace TeXCVWin
             string[] all = s.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string r in all)
             {
-                // Checks substrings of what has been kept so far, so "alpha" after "alphabet" is
-                // dropped as a duplicate.
-                if (!tc.Contains(r))
+                // Checks whole words of what has been kept so far.
+                if (!("," + tc).Contains("," + r + ","))
                     tc = tc + r + (char)',';
             }
             if (tc.Length > 0) return tc.Substring(0, tc.Length - 1);

@@ -896,9 +896,7 @@ namespace TeXCVWin
 
                 foreach (ResearchProj rp in q)
                 {
-                    // Substring test on the project's publication list, so a tag that appears
-                    // inside a longer tag also matches.
-                    if (rp.Publications.Contains(BiBTeXTag))
+                    if (rp.FinancesPublication(this))
                     {
                         s += rp.Code + ",";
                     }

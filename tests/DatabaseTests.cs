@@ -58,6 +58,9 @@ namespace TeXCVWin.Tests
             Assert.Equal("Robotics Journal", j.JournalName);
             Assert.Equal("1234-5678", j.ISSN);
             Assert.Equal(2, j.QuartileWhenPublished);
+            ImpactDataClass last = Program.LP.LJD[0].ImpactData[0];
+            last.Position = 10;
+            Assert.Equal(new double[] { 4, 3, 3 }, new double[] { j.QuartileWhenPublished, j.ImpactThirdWhenPublished, last.ImpactThird });
             Assert.Same(Program.LP.LJD.Single(), Program.LP.LJD.Find(d => d.name == j.JournalName));
             Assert.Equal("Lopez", Program.LP.OwnerSurname);
         }

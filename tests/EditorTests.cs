@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -58,6 +59,15 @@ namespace TeXCVWin.Tests
             ResearchProj b = new ResearchProj { Code = "P2", TypeCode = ResearchProj.CategoriaEnum.Regional };
             Helpers.EditAndClose(o => new FormResProj(o), a, b, "codeTextBox", "P2", p => p.Code,
                 f => Assert.Equal("Regional", Helpers.Find<ComboBox>(f, "typeCodeComboBox").Text));
+
+            FormResProj form = new FormResProj();
+            form.Show();
+            Helpers.Click(Helpers.Field<ButtonDumpAllToClipboard>(form, "buttonDumpAllToClipboard1"));
+            form.Close();
+            Assert.Contains("Code: Edited\n", Clipboard.GetText());
+
+            char sep = Path.DirectorySeparatorChar;
+            Assert.Equal("..\\dat2" + sep + "a.pdf", AuxiliaryLib.SubstractPaths(sep + "cv" + sep + "data" + sep + "cv.xml", sep + "cv" + sep + "dat2" + sep + "a.pdf"));
         }
 
         [Fact]
@@ -98,7 +108,7 @@ namespace TeXCVWin.Tests
             Helpers.EditAndClose(o => new FormOtherDocs(o), new OtherDocuments(), b, "descriptionTextBox", "Patent", d => d.Description);
         }
 
-        const string Article = "@ARTICLE{lopez2012w,\n title={Walking robots},\n author={Lopez, Ana and Perez, Luis},\n year={2012},\n journal={Gait Letters},\n volume={4},\n pages={10--20}\n}";
+        const string Article = "@ARTICLE{lopez2012w,\n title={Walking robots},\n author={Lopez, Ana and Perez, Luis},\n year = 2012,\n journal={Gait Letters},\n volume={4},\n pages={10--20},\n number = 3\n}";
 
         [Fact]
         public void JournalPasteAddsTheArticleOnTheClipboard()
@@ -107,16 +117,24 @@ namespace TeXCVWin.Tests
             formjournal form = new formjournal();
             form.Show();
             Clipboard.SetText(Article);
-            Helpers.Field<ToolStripButton>(form, "toolStripButton1").PerformClick();
+            ToolStripButton paste = Helpers.Field<ToolStripButton>(form, "toolStripButton1");
+            Assert.Empty(Helpers.Dialogs(delegate
+            {
+                paste.PerformClick();
+                Clipboard.SetText("TY  - JOUR\nTI  - Robot gait\nSP  - e12\nEP  - 20\nJO  - Gait Letters\nER  - \n");
+                paste.PerformClick();
+            }));
             form.Close();
 
+            Journal r = (Journal)Program.LP.TheList[2];
+            Assert.Equal(new[] { "Robot gait", "Gait Letters", "20" }, new[] { r.Title, r.JournalName, r.PagFin.ToString() });
             Journal j = (Journal)Program.LP.TheList[1];
             Assert.Equal("Walking robots", j.Title);
             Assert.Equal("Lopez, Ana; Perez, Luis", j.Author);
             Assert.Equal("2012", j.Year);
             Assert.Equal("Gait Letters", j.JournalName);
             Assert.Same(Program.LP.LJD.Single(), Program.LP.LJD.Find(d => d.name == j.JournalName));
-            Assert.Equal(4, j.Volume);
+            Assert.Equal(new[] { 4, 3 }, new[] { j.Volume, j.Issue });
             Assert.Equal(new[] { 10, 20 }, new[] { j.PagIni, j.PagFin });
         }
 
@@ -190,7 +208,10 @@ namespace TeXCVWin.Tests
             ResearchProj p1 = new ResearchProj { Code = "P1" };
             ResearchProj p2 = new ResearchProj { Code = "P2" };
             Helpers.NewDatabase(b, p1, p2);
+            string tag = b.BiBTeXTag;
             p1.AddPublication(b);
+            p1.AddPublication(tag + "x");
+            p2.Publications = tag + "x";
             formbook form = new formbook(b);
             form.Show();
             assprojectstext box = Helpers.Field<assprojectstext>(form, "assprojectstext1");
@@ -206,8 +227,9 @@ namespace TeXCVWin.Tests
             Assert.Equal("P2", box.Controls.OfType<TextBox>().Single().Text);
             form.Close();
 
-            Assert.Equal("", p1.Publications);
-            Assert.Equal(b.BiBTeXTag, p2.Publications);
+            Assert.Equal(tag + "x", p1.Publications);
+            Assert.Equal(tag + "x " + tag, p2.Publications);
+            Assert.Equal("[" + tag + "x item \\ref{" + tag + "x}, pag. \\pageref{" + tag + "x}]", p1.PublicationsTeXHref);
         }
     }
 }

@@ -46,6 +46,11 @@ namespace TeXCVWin.Tests
             form.Close();
             Assert.Contains("Journal where PubYear > 2010", Program.SuccessfulSQLQueries.Items);
             Assert.Contains("\"walking machines\" -vision", Program.SuccessfulTextQueries.Items);
+
+            form = Search("", "robot vis \"");
+            Assert.Equal(new[] { j[2].ToString() + " " + j[2].ResearchLine + " " + j[2].UnescoCodes }, Hits(form));
+            form.Close();
+            Assert.Equal("120304,1203", new Book { ResearchLine = "120304 1203" }.UnescoCodes);
         }
 
         [Fact]

@@ -83,6 +83,18 @@ namespace TeXCVWin.Tests
         }
 
         [Fact]
+        public void CancelledOutputFileStartsNoWorkAndCopyAllCopiesNothing()
+        {
+            FormDoWorkSQL work = new FormDoWorkSQL(new Form1(), "template", Form1.processmode.LaTeX);
+            Clipboard.SetText("before");
+            Helpers.Dialogs(() => work.Show());
+            Helpers.Field<Button>(work, "button2").PerformClick();
+            work.Close();
+            Assert.Empty(work.listBox1.Items);
+            Assert.Equal("before", Clipboard.GetText());
+        }
+
+        [Fact]
         public void CoauthorReportCountsEachPair()
         {
             Helpers.NewDatabase(
