@@ -145,7 +145,7 @@ namespace TeXCVWin {
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.Windows.Forms.Label label1, Label2, Label3, label4, label5, label6, label7, label8, label9, label10, label11, label12, label13, isRelevantLabel, typeCodeLabel, researchLineLabel, label14;
+			System.Windows.Forms.Label budgetLabel, codeLabel, dateEndLabel, dateStartLabel, financingEntityLabel, mainResearcherLabel, participantsLabel, projectTypeLabel, titleLabel, notesToPrintLabel, notesNotToPrintLabel, individualWorkLabel, linkLabel, isRelevantLabel, typeCodeLabel, researchLineLabel, label1;
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormResProj));
 			this.researchProjBindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
 			this.bindingNavigatorAddNewItem = new System.Windows.Forms.ToolStripButton();
@@ -183,145 +183,145 @@ namespace TeXCVWin {
 			this.researchLineTextBox = new System.Windows.Forms.TextBox();
 			this.PublicationstextBox = new System.Windows.Forms.TextBox();
 			this.buttonDumpAllToClipboard1 = new TeXCVWin.ButtonDumpAllToClipboard();
-			label1 = new System.Windows.Forms.Label();
-			Label2 = new System.Windows.Forms.Label();
-			Label3 = new System.Windows.Forms.Label();
-			label4 = new System.Windows.Forms.Label();
-			label5 = new System.Windows.Forms.Label();
-			label6 = new System.Windows.Forms.Label();
-			label7 = new System.Windows.Forms.Label();
-			label8 = new System.Windows.Forms.Label();
-			label9 = new System.Windows.Forms.Label();
-			label10 = new System.Windows.Forms.Label();
-			label11 = new System.Windows.Forms.Label();
-			label12 = new System.Windows.Forms.Label();
-			label13 = new System.Windows.Forms.Label();
+			budgetLabel = new System.Windows.Forms.Label();
+			codeLabel = new System.Windows.Forms.Label();
+			dateEndLabel = new System.Windows.Forms.Label();
+			dateStartLabel = new System.Windows.Forms.Label();
+			financingEntityLabel = new System.Windows.Forms.Label();
+			mainResearcherLabel = new System.Windows.Forms.Label();
+			participantsLabel = new System.Windows.Forms.Label();
+			projectTypeLabel = new System.Windows.Forms.Label();
+			titleLabel = new System.Windows.Forms.Label();
+			notesToPrintLabel = new System.Windows.Forms.Label();
+			notesNotToPrintLabel = new System.Windows.Forms.Label();
+			individualWorkLabel = new System.Windows.Forms.Label();
+			linkLabel = new System.Windows.Forms.Label();
 			isRelevantLabel = new System.Windows.Forms.Label();
 			typeCodeLabel = new System.Windows.Forms.Label();
 			researchLineLabel = new System.Windows.Forms.Label();
-			label14 = new System.Windows.Forms.Label();
+			label1 = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.researchProjBindingNavigator)).BeginInit();
 			this.researchProjBindingNavigator.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.researchProjBindingSource)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// label1
+			// budgetLabel
 			// 
-			label1.AutoSize = true;
-			label1.Location = new System.Drawing.Point(21, 43);
-			label1.Name = "budgetLabel";
-			label1.Size = new System.Drawing.Size(57, 17);
-			label1.TabIndex = 1;
-			label1.Text = "Budget:";
+			budgetLabel.AutoSize = true;
+			budgetLabel.Location = new System.Drawing.Point(21, 43);
+			budgetLabel.Name = "budgetLabel";
+			budgetLabel.Size = new System.Drawing.Size(57, 17);
+			budgetLabel.TabIndex = 1;
+			budgetLabel.Text = "Budget:";
 			// 
-			// Label2
+			// codeLabel
 			// 
-			Label2.AutoSize = true;
-			Label2.Location = new System.Drawing.Point(288, 39);
-			Label2.Name = "codeLabel";
-			Label2.Size = new System.Drawing.Size(45, 17);
-			Label2.TabIndex = 3;
-			Label2.Text = "Code:";
+			codeLabel.AutoSize = true;
+			codeLabel.Location = new System.Drawing.Point(288, 39);
+			codeLabel.Name = "codeLabel";
+			codeLabel.Size = new System.Drawing.Size(45, 17);
+			codeLabel.TabIndex = 3;
+			codeLabel.Text = "Code:";
 			// 
-			// Label3
+			// dateEndLabel
 			// 
-			Label3.AutoSize = true;
-			Label3.Location = new System.Drawing.Point(275, 75);
-			Label3.Name = "dateEndLabel";
-			Label3.Size = new System.Drawing.Size(71, 17);
-			Label3.TabIndex = 5;
-			Label3.Text = "Date End:";
+			dateEndLabel.AutoSize = true;
+			dateEndLabel.Location = new System.Drawing.Point(275, 75);
+			dateEndLabel.Name = "dateEndLabel";
+			dateEndLabel.Size = new System.Drawing.Size(71, 17);
+			dateEndLabel.TabIndex = 5;
+			dateEndLabel.Text = "Date End:";
 			// 
-			// label4
+			// dateStartLabel
 			// 
-			label4.AutoSize = true;
-			label4.Location = new System.Drawing.Point(21, 75);
-			label4.Name = "dateStartLabel";
-			label4.Size = new System.Drawing.Size(76, 17);
-			label4.TabIndex = 7;
-			label4.Text = "Date Start:";
+			dateStartLabel.AutoSize = true;
+			dateStartLabel.Location = new System.Drawing.Point(21, 75);
+			dateStartLabel.Name = "dateStartLabel";
+			dateStartLabel.Size = new System.Drawing.Size(76, 17);
+			dateStartLabel.TabIndex = 7;
+			dateStartLabel.Text = "Date Start:";
 			// 
-			// label5
+			// financingEntityLabel
 			// 
-			label5.AutoSize = true;
-			label5.Location = new System.Drawing.Point(21, 110);
-			label5.Name = "financingEntityLabel";
-			label5.Size = new System.Drawing.Size(112, 17);
-			label5.TabIndex = 9;
-			label5.Text = "Financing Entity:";
+			financingEntityLabel.AutoSize = true;
+			financingEntityLabel.Location = new System.Drawing.Point(21, 110);
+			financingEntityLabel.Name = "financingEntityLabel";
+			financingEntityLabel.Size = new System.Drawing.Size(112, 17);
+			financingEntityLabel.TabIndex = 9;
+			financingEntityLabel.Text = "Financing Entity:";
 			// 
-			// label6
+			// mainResearcherLabel
 			// 
-			label6.AutoSize = true;
-			label6.Location = new System.Drawing.Point(21, 212);
-			label6.Name = "mainResearcherLabel";
-			label6.Size = new System.Drawing.Size(120, 17);
-			label6.TabIndex = 13;
-			label6.Text = "Main Researcher:";
+			mainResearcherLabel.AutoSize = true;
+			mainResearcherLabel.Location = new System.Drawing.Point(21, 212);
+			mainResearcherLabel.Name = "mainResearcherLabel";
+			mainResearcherLabel.Size = new System.Drawing.Size(120, 17);
+			mainResearcherLabel.TabIndex = 13;
+			mainResearcherLabel.Text = "Main Researcher:";
 			// 
-			// label7
+			// participantsLabel
 			// 
-			label7.AutoSize = true;
-			label7.Location = new System.Drawing.Point(21, 239);
-			label7.Name = "participantsLabel";
-			label7.Size = new System.Drawing.Size(86, 17);
-			label7.TabIndex = 15;
-			label7.Text = "Participants:";
+			participantsLabel.AutoSize = true;
+			participantsLabel.Location = new System.Drawing.Point(21, 239);
+			participantsLabel.Name = "participantsLabel";
+			participantsLabel.Size = new System.Drawing.Size(86, 17);
+			participantsLabel.TabIndex = 15;
+			participantsLabel.Text = "Participants:";
 			// 
-			// label8
+			// projectTypeLabel
 			// 
-			label8.AutoSize = true;
-			label8.Location = new System.Drawing.Point(21, 143);
-			label8.Name = "projectTypeLabel";
-			label8.Size = new System.Drawing.Size(92, 17);
-			label8.TabIndex = 17;
-			label8.Text = "Project Type:";
+			projectTypeLabel.AutoSize = true;
+			projectTypeLabel.Location = new System.Drawing.Point(21, 143);
+			projectTypeLabel.Name = "projectTypeLabel";
+			projectTypeLabel.Size = new System.Drawing.Size(92, 17);
+			projectTypeLabel.TabIndex = 17;
+			projectTypeLabel.Text = "Project Type:";
 			// 
-			// label9
+			// titleLabel
 			// 
-			label9.AutoSize = true;
-			label9.Location = new System.Drawing.Point(21, 271);
-			label9.Name = "titleLabel";
-			label9.Size = new System.Drawing.Size(39, 17);
-			label9.TabIndex = 19;
-			label9.Text = "Title:";
+			titleLabel.AutoSize = true;
+			titleLabel.Location = new System.Drawing.Point(21, 271);
+			titleLabel.Name = "titleLabel";
+			titleLabel.Size = new System.Drawing.Size(39, 17);
+			titleLabel.TabIndex = 19;
+			titleLabel.Text = "Title:";
 			// 
-			// label10
+			// notesToPrintLabel
 			// 
-			label10.AutoSize = true;
-			label10.Location = new System.Drawing.Point(85, 368);
-			label10.Name = "notesToPrintLabel";
-			label10.Size = new System.Drawing.Size(103, 17);
-			label10.TabIndex = 21;
-			label10.Text = "Notes To Print:";
+			notesToPrintLabel.AutoSize = true;
+			notesToPrintLabel.Location = new System.Drawing.Point(85, 368);
+			notesToPrintLabel.Name = "notesToPrintLabel";
+			notesToPrintLabel.Size = new System.Drawing.Size(103, 17);
+			notesToPrintLabel.TabIndex = 21;
+			notesToPrintLabel.Text = "Notes To Print:";
 			// 
-			// label11
+			// notesNotToPrintLabel
 			// 
-			label11.AutoSize = true;
-			label11.Location = new System.Drawing.Point(325, 368);
-			label11.Name = "notesNotToPrintLabel";
-			label11.Size = new System.Drawing.Size(129, 17);
-			label11.TabIndex = 23;
-			label11.Text = "Notes Not To Print:";
+			notesNotToPrintLabel.AutoSize = true;
+			notesNotToPrintLabel.Location = new System.Drawing.Point(325, 368);
+			notesNotToPrintLabel.Name = "notesNotToPrintLabel";
+			notesNotToPrintLabel.Size = new System.Drawing.Size(129, 17);
+			notesNotToPrintLabel.TabIndex = 23;
+			notesNotToPrintLabel.Text = "Notes Not To Print:";
 			// 
-			// label12
+			// individualWorkLabel
 			// 
-			label12.AutoSize = true;
-			label12.Location = new System.Drawing.Point(21, 311);
-			label12.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			label12.Name = "individualWorkLabel";
-			label12.Size = new System.Drawing.Size(108, 17);
-			label12.TabIndex = 25;
-			label12.Text = "Individual Work:";
+			individualWorkLabel.AutoSize = true;
+			individualWorkLabel.Location = new System.Drawing.Point(21, 311);
+			individualWorkLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			individualWorkLabel.Name = "individualWorkLabel";
+			individualWorkLabel.Size = new System.Drawing.Size(108, 17);
+			individualWorkLabel.TabIndex = 25;
+			individualWorkLabel.Text = "Individual Work:";
 			// 
-			// label13
+			// linkLabel
 			// 
-			label13.AutoSize = true;
-			label13.Location = new System.Drawing.Point(23, 475);
-			label13.Name = "linkLabel";
-			label13.Size = new System.Drawing.Size(92, 17);
-			label13.TabIndex = 27;
-			label13.Text = "Link to docs.:";
+			linkLabel.AutoSize = true;
+			linkLabel.Location = new System.Drawing.Point(23, 475);
+			linkLabel.Name = "linkLabel";
+			linkLabel.Size = new System.Drawing.Size(92, 17);
+			linkLabel.TabIndex = 27;
+			linkLabel.Text = "Link to docs.:";
 			// 
 			// isRelevantLabel
 			// 
@@ -351,14 +351,14 @@ namespace TeXCVWin {
 			researchLineLabel.TabIndex = 35;
 			researchLineLabel.Text = "Research Lines or Unesco Codes:";
 			// 
-			// label14
+			// label1
 			// 
-			label14.AutoSize = true;
-			label14.Location = new System.Drawing.Point(21, 548);
-			label14.Name = "label1";
-			label14.Size = new System.Drawing.Size(149, 17);
-			label14.TabIndex = 38;
-			label14.Text = "Financed publications:";
+			label1.AutoSize = true;
+			label1.Location = new System.Drawing.Point(21, 548);
+			label1.Name = "label1";
+			label1.Size = new System.Drawing.Size(149, 17);
+			label1.TabIndex = 38;
+			label1.Text = "Financed publications:";
 			// 
 			// researchProjBindingNavigator
 			// 
@@ -704,7 +704,7 @@ namespace TeXCVWin {
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(571, 613);
 			this.Controls.Add(this.buttonDumpAllToClipboard1);
-			this.Controls.Add(label14);
+			this.Controls.Add(label1);
 			this.Controls.Add(this.PublicationstextBox);
 			this.Controls.Add(researchLineLabel);
 			this.Controls.Add(this.researchLineTextBox);
@@ -716,31 +716,31 @@ namespace TeXCVWin {
 			this.Controls.Add(this.buttonAddMe1);
 			this.Controls.Add(this.buttonOpenF1);
 			this.Controls.Add(this.buttonLnk);
-			this.Controls.Add(label13);
+			this.Controls.Add(linkLabel);
 			this.Controls.Add(this.linkTextBox);
-			this.Controls.Add(label12);
+			this.Controls.Add(individualWorkLabel);
 			this.Controls.Add(this.individualWorkTextBox);
-			this.Controls.Add(label11);
+			this.Controls.Add(notesNotToPrintLabel);
 			this.Controls.Add(this.notesNotToPrintTextBox);
-			this.Controls.Add(label10);
+			this.Controls.Add(notesToPrintLabel);
 			this.Controls.Add(this.notesToPrintTextBox);
-			this.Controls.Add(label1);
+			this.Controls.Add(budgetLabel);
 			this.Controls.Add(this.budgetTextBox);
-			this.Controls.Add(Label2);
+			this.Controls.Add(codeLabel);
 			this.Controls.Add(this.codeTextBox);
-			this.Controls.Add(Label3);
+			this.Controls.Add(dateEndLabel);
 			this.Controls.Add(this.dateEndTextBox);
-			this.Controls.Add(label4);
+			this.Controls.Add(dateStartLabel);
 			this.Controls.Add(this.dateStartTextBox);
-			this.Controls.Add(label5);
+			this.Controls.Add(financingEntityLabel);
 			this.Controls.Add(this.financingEntityTextBox);
-			this.Controls.Add(label6);
+			this.Controls.Add(mainResearcherLabel);
 			this.Controls.Add(this.mainResearcherTextBox);
-			this.Controls.Add(label7);
+			this.Controls.Add(participantsLabel);
 			this.Controls.Add(this.participantsTextBox);
-			this.Controls.Add(label8);
+			this.Controls.Add(projectTypeLabel);
 			this.Controls.Add(this.projectTypeTextBox);
-			this.Controls.Add(label9);
+			this.Controls.Add(titleLabel);
 			this.Controls.Add(this.titleTextBox);
 			this.Controls.Add(this.researchProjBindingNavigator);
 			this.Margin = new System.Windows.Forms.Padding(4);
