@@ -247,7 +247,7 @@ namespace TeXCVWin
 
         static string[] ReadRISCommands(StringReader sr)
         {
-            var nlicat = new List<string>();
+            var commands = new List<string>();
             var ss = "";
             while (true)
             {
@@ -259,7 +259,7 @@ namespace TeXCVWin
                 {
                     if (ss.Length > 5)
                     {
-                        nlicat.Add(ss);
+                        commands.Add(ss);
                     }
                     ss = s;
                 }
@@ -267,8 +267,8 @@ namespace TeXCVWin
                     ss+=" "+s;
                 }
             }
-            nlicat.Add(ss);
-            return nlicat.ToArray();
+            commands.Add(ss);
+            return commands.ToArray();
         }
 
         static void ImportFromBiBTex(this Publication pu, string dt, bool isRIS)
@@ -276,23 +276,23 @@ namespace TeXCVWin
             var hl = new List<KeyValuePair<string,string>>();
             var s2 = dt.Trim();
             if (s2.Length < 2) return;
-            var isBF = false;
-            var isRF = false;
+            var notBibTeX = false;
+            var notRIS = false;
             if (s2[0] != '@')
             {
-                isBF = true;
+                notBibTeX = true;
             }
             if (!s2.StartsWith("TY  - "))
             {
-                isRF = true;
+                notRIS = true;
             }
-            if (isRF && !isBF)
+            if (notRIS && !notBibTeX)
             {
                 isRIS = false;
             }
-            else if (!isRF)
+            else if (!notRIS)
             {
-                if (isBF)
+                if (notBibTeX)
                 {
                     isRIS = true;
                 }
@@ -366,10 +366,10 @@ namespace TeXCVWin
                                 if (pu.Author == null) pu.Author = "";
                                 if (!pu.Author.Contains(s3.Trim()))
                                 {
-                                    var authadderw = pu.Author.Trim();
-                                    if (authadderw.Length > 0)
+                                    var existing = pu.Author.Trim();
+                                    if (existing.Length > 0)
                                     {
-                                        var c3 = authadderw.LastChar();
+                                        var c3 = existing.LastChar();
                                         if (Char.IsLetter(c3) || c3 == '.')
                                         {
                                             if (s3.Trim().Length > 0)
@@ -391,10 +391,10 @@ namespace TeXCVWin
                                 if (caplibro.Editors == null) caplibro.Editors = "";
                                 if (!caplibro.Editors.Contains(s3.Trim()))
                                 {
-                                    var authadderw = caplibro.Editors.Trim();
-                                    if (authadderw.Length > 0)
+                                    var existing = caplibro.Editors.Trim();
+                                    if (existing.Length > 0)
                                     {
-                                        var c3 = authadderw.LastChar();
+                                        var c3 = existing.LastChar();
                                         if (Char.IsLetter(c3) || c3 == '.')
                                         {
                                             if (s3.Trim().Length > 0)
@@ -412,10 +412,10 @@ namespace TeXCVWin
                                 if (libro.Author == null) libro.Author = "";
                                 if (!libro.Author.Contains(s3.Trim()))
                                 {
-                                    var authadderw = libro.Author.Trim();
-                                    if (authadderw.Length > 0)
+                                    var existing = libro.Author.Trim();
+                                    if (existing.Length > 0)
                                     {
-                                        var c3 = authadderw.LastChar();
+                                        var c3 = existing.LastChar();
                                         if (Char.IsLetter(c3) || c3 == '.')
                                         {
                                             if (s3.Trim().Length > 0)
@@ -773,20 +773,20 @@ namespace TeXCVWin
         public static int FindClosingDelimiter(string str, string delimiter, int startindex, out int nextpos)
         {
             nextpos = -1;
-            string cba = "+";
+            string closing = "+";
             switch (delimiter)
             {
-                case "(": cba = ")"; break;
-                case "{": cba = "}"; break;
-                case "[": cba = "]"; break;
-                case "<!--": cba = "-->"; break;
-                case "\"": cba = "\""; break;
+                case "(": closing = ")"; break;
+                case "{": closing = "}"; break;
+                case "[": closing = "]"; break;
+                case "<!--": closing = "-->"; break;
+                case "\"": closing = "\""; break;
                 default:
                     return -1;
             }
             while (true)
             {
-                var ind = str.IndexOf(cba, startindex + 1);
+                var ind = str.IndexOf(closing, startindex + 1);
                 if (ind < 0)
                 {
                     return ind;
@@ -794,7 +794,7 @@ namespace TeXCVWin
                 var busco = str.IndexOf(delimiter, startindex + 1, ind - startindex - 1);
                 if (busco < 0)
                 {
-                    nextpos = ind + cba.Length;
+                    nextpos = ind + closing.Length;
                     return ind;
                 }
                 int nextpo;

@@ -359,7 +359,7 @@ namespace TeXCVWin
             AuthorArray AA;
             List<AuthorGroup> groups;
             GroupAnalyser.Analyse(Program.LP.TheList, out AA, typeof(Publication));
-            GroupAnalyser.Analyse2(Program.LP.TheList, out groups, typeof(Publication));
+            GroupAnalyser.AnalyseGroups(Program.LP.TheList, out groups, typeof(Publication));
             using (StreamWriter sw = new StreamWriter(fname))
             {
                 GroupAnalyser.FormatText(sw, AA, "Publication");

@@ -17,7 +17,7 @@ namespace TeXCVWin
         /// Candidate set for the text filter; after a search it holds the hits and is what
         /// buttonSave_Click writes out.
         /// </summary>
-        private List<ResearchActivity> dummylist;
+        private List<ResearchActivity> candidates;
 
         /// <summary>
         /// Types offered in comboBoxTypes, offset by one because item 0 is the "ResearchActivity"
@@ -49,7 +49,7 @@ namespace TeXCVWin
             listBoxResult.Items.Clear();
             found.Clear();
 
-            dummylist = new List<ResearchActivity>();
+            candidates = new List<ResearchActivity>();
 
             int i = 0;
 
@@ -63,15 +63,15 @@ namespace TeXCVWin
             // becomes a candidate; the candidates are a copy, since found may be cleared later.
             if (comboBoxSQL.Text.Trim().Length > 2)
             {
-                dummylist = AuxiliaryLib.QuerySQL(sqlquery);
+                candidates = AuxiliaryLib.QuerySQL(sqlquery);
             }
             else
             {
-                dummylist = new List<ResearchActivity>(Program.LP.TheList);
+                candidates = new List<ResearchActivity>(Program.LP.TheList);
             }
 
             // Only a query that returned entries is stored in the history.
-            if (dummylist.Count == 0)
+            if (candidates.Count == 0)
             {
                 MessageBox.Show("The search found no results");
                 return;
@@ -97,7 +97,7 @@ namespace TeXCVWin
                 string ract, ntest;
                 // Both the query and the entry text are unaccented the same way, so the comparison
                 // stays consistent; the list shows the original text.
-                foreach (ResearchActivity ra in dummylist)
+                foreach (ResearchActivity ra in candidates)
                 {
                     // Deep search builds the text from every field and property; otherwise it uses
                     // the display text plus research line and UNESCO codes.
@@ -134,7 +134,7 @@ namespace TeXCVWin
                     return;
 
                 // Shares the list object with the candidates, never with Program.LP.TheList.
-                found = dummylist;
+                found = candidates;
                 foreach(ResearchActivity ra in found)
                 {
                     i++;
@@ -157,7 +157,7 @@ namespace TeXCVWin
             }
 
             // Lets Save write the filtered hits rather than the unfiltered candidates.
-            dummylist = found;
+            candidates = found;
 
             // Reloads both combo boxes so any newly stored queries appear.
             LoadComboBoxItems();
@@ -328,18 +328,18 @@ namespace TeXCVWin
 
         private void buttonSave_Click(object sender, EventArgs e)
         {
-            // Throws if no search has run yet, because dummylist is set only by a search.
-            if (dummylist.Count == 0)
+            // Throws if no search has run yet, because candidates is set only by a search.
+            if (candidates.Count == 0)
                 return; // lista vazia
 
             // Shares LJD with the open database, and the new file holds the same entry objects as
             // the hits.
-            ListOfPublications lnewdummy = Program.LP.CloneStringMembers();
-            lnewdummy.LJD = Program.LP.LJD;
-            lnewdummy.TheList = dummylist;
+            ListOfPublications newList = Program.LP.CloneStringMembers();
+            newList.LJD = Program.LP.LJD;
+            newList.TheList = candidates;
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                Form1.SaveDatabase(lnewdummy, saveFileDialog1.FileName);
+                Form1.SaveDatabase(newList, saveFileDialog1.FileName);
         }
 
         private void FormSearch_FormClosed(object sender, FormClosedEventArgs e)

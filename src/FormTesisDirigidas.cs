@@ -63,8 +63,8 @@ namespace TeXCVWin
             foreach (ResearchActivity ra in Program.LP.TheList)
                 if (!(ra is TesisDir))
                     lp.TheList.Add(ra);
-            foreach (TesisDir certp in tesisDirBindingSource)
-                lp.TheList.Add(certp);
+            foreach (TesisDir thesis in tesisDirBindingSource)
+                lp.TheList.Add(thesis);
             Program.LP.TheList = lp.TheList;
         }
 

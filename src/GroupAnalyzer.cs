@@ -31,7 +31,7 @@ namespace TeXCVWin {
        /// Entries must be Publication or the cast fails. Publications whose private notes contain
        /// EXCLUDE are skipped.
        /// </summary>
-       public static void Analyse2(List<ResearchActivity> L, out List<AuthorGroup> AA, Type T)
+       public static void AnalyseGroups(List<ResearchActivity> L, out List<AuthorGroup> AA, Type T)
         {
             // ordenar grupos de autores; añadir a un grupo de autores par agrupar tambien por Nombre
             AA = new List<AuthorGroup>();
@@ -225,16 +225,16 @@ namespace TeXCVWin {
         /// matrix ending with FIN- and the label. Sorting is stable for equal counts, keeping
         /// alphabetical order among ties.
         /// </summary>
-        public static void FormatText(StreamWriter tw, AuthorArray AA, string labe)
+        public static void FormatText(StreamWriter tw, AuthorArray AA, string label)
         {
             // output on tab file
-            List<aunax> aus = new List<aunax>();
+            List<AuthorCount> aus = new List<AuthorCount>();
             int li = 0;
             tw.WriteLine("Autores:");
             foreach (string x in AA.names)
             {
                 tw.WriteLine(@"\item {0} [{1}]", x, AA.values[li, li]);
-                aus.Add(new aunax() { name = x, count = AA.values[li, li] });
+                aus.Add(new AuthorCount() { name = x, count = AA.values[li, li] });
                 li++;
             }
             tw.WriteLine("Por orden de contribuciones:");
@@ -242,12 +242,12 @@ namespace TeXCVWin {
                            orderby pet.count descending
                            select pet;
             li = 0;
-            foreach (aunax x in sortedby)
+            foreach (AuthorCount x in sortedby)
             {
                 tw.WriteLine(@"\item {0} [{1}]", x.name, x.count);
                 li++;
             }
-            tw.WriteLine("Colaboraciones [{0}]:", labe);
+            tw.WriteLine("Colaboraciones [{0}]:", label);
 
             tw.Write("    ");
             li = 0;
@@ -268,13 +268,13 @@ namespace TeXCVWin {
                 }
                 tw.WriteLine();
             }
-            tw.WriteLine("FIN-" + labe);
+            tw.WriteLine("FIN-" + label);
             tw.WriteLine();
         }
-        public static void FormatText(StreamWriter tw, List<AuthorGroup> AA, string labe)
+        public static void FormatText(StreamWriter tw, List<AuthorGroup> AA, string label)
         {
             // output on tab file
-            tw.WriteLine("autoria de " + labe);
+            tw.WriteLine("autoria de " + label);
             foreach (AuthorGroup x in AA)
             {
                 if (x.AG.Count == 1)
@@ -298,7 +298,7 @@ namespace TeXCVWin {
             tw.WriteLine("END");
         }
 
-        class aunax
+        class AuthorCount
         {
             public string name;
             public int count;

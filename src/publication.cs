@@ -55,9 +55,9 @@ namespace TeXCVWin
 
                 // The first word is taken as the main line, because lines are entered most
                 // relevant first.
-                string[] wwwww = ResearchLine.Words();
-                if (wwwww.Length > 0)
-                    return wwwww[0];
+                string[] words = ResearchLine.Words();
+                if (words.Length > 0)
+                    return words[0];
                 else
                     return string.Empty;
 
