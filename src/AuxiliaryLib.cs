@@ -48,7 +48,7 @@ namespace TeXCVWin
 
         public static string BiBTeXDump(this Publication pu, bool isTeX)
         {
-            if (pu.Language == 0) SaveCurrentCultureAndSetInvariantOne();
+            if (pu.Language == Publication.Language_enum.English) SaveCurrentCultureAndSetInvariantOne();
             var st = "";
             var libro = pu as Book;
             var revista = pu as Journal;
@@ -194,7 +194,7 @@ namespace TeXCVWin
                 }
 
                 st += isTeX ? "}\n\n" : "ER  - \n\n";
-                if (pu.Language == 0) RestoreCulture();
+                if (pu.Language == Publication.Language_enum.English) RestoreCulture();
                 return st;
             }
         }
@@ -838,9 +838,7 @@ namespace TeXCVWin
         public static void GenerateFilteredFile(string fnameorig, string fname2, List<TrozoInfo> Li)
         {
             string contents=ReadWholeFile(fnameorig);
-            var lop = Li.AsQueryable();
-            var lop2 = lop.Cast<TrozoInfo>().OrderByDescending(ll => ll.p1);
-            foreach (var trozo in lop2)
+            foreach (var trozo in Li.OrderByDescending(ll => ll.p1))
             {
                 contents = contents.Remove(trozo.p1, trozo.p2 - trozo.p1);
                 var s3 = ReadWholeFile(trozo.FileToReplace);

@@ -54,7 +54,7 @@ namespace TeXCVWin {
                 // Returns 2 when position or total is unknown; any value above 1 is read by
                 // ImpactThird and Subdivision as "unranked".
                 if (Position == 0 || Total == 0) return 2;
-                else return (double)Position / (double)Total;
+                else return (double)Position / Total;
             }
         }
 
@@ -66,8 +66,7 @@ namespace TeXCVWin {
                 // A rank of exactly 1 (last place) is still the bottom third.
                 if (r > 1) return 0;
                 // Example: position 5 of 12 gives rank 0.4167, and ceiling(1.25) gives third 2.
-                double g = Math.Ceiling(r * 3.0);
-                return g;
+                return Math.Ceiling(r * 3.0);
 
             }
         }

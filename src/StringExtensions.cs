@@ -13,16 +13,12 @@ namespace TeXCVWin
 
         public static string ToFirstLetterUppercaseCurrentCulture(this string s)
         {
-            CultureInfo tempci = Thread.CurrentThread.CurrentCulture;
-            TextInfo ti = tempci.TextInfo;
-            return ti.ToTitleCase(s.ToLower());
+            return Thread.CurrentThread.CurrentCulture.TextInfo.ToTitleCase(s.ToLower());
         }
 
         public static string ToFirstLetterUppercaseEnglish(this string s)
         {
-            CultureInfo tempci = CultureInfo.InvariantCulture;
-            TextInfo ti = tempci.TextInfo;
-            return ti.ToTitleCase(s.ToLower());
+            return CultureInfo.InvariantCulture.TextInfo.ToTitleCase(s.ToLower());
         }
 
         /// <summary>
@@ -198,7 +194,7 @@ namespace TeXCVWin
 
             string concat = "";
             foreach (string s in li)
-                concat = concat + s + (char)'\n';
+                concat = concat + s + '\n';
 
             return concat.Substring(0, concat.Length - 1);
         }
@@ -223,7 +219,7 @@ namespace TeXCVWin
             {
                 // Checks whole words of what has been kept so far.
                 if (!("," + tc).Contains("," + r + ","))
-                    tc = tc + r + (char)',';
+                    tc = tc + r + ',';
             }
             if (tc.Length > 0) return tc.Substring(0, tc.Length - 1);
             else return tc;

@@ -111,7 +111,7 @@ namespace TeXCVWin
         {
             // Names are sorted before filling the combo, so indexes match the sorted order, not
             // the order of LJD.
-            var names = from j in Program.LP.LJD.Cast<journaldata>() select j.name;
+            var names = from j in Program.LP.LJD select j.name;
             List<string> listnames = names.ToList();
             listnames.Sort();
             foreach (string name in listnames)

@@ -128,7 +128,7 @@ namespace TeXCVWin
             {
                 // This is a substring match. An acronym that appears inside a longer one, or
                 // inside any other word, also adds its UNESCO code.
-                var q = from rl in Program.LP.ResearchLines.Cast<ResearchLineData>()
+                var q = from rl in Program.LP.ResearchLines
                         where ResearchLine.Contains(rl.Acronym)
                         select rl.Unesco;
                 string ll = "";
@@ -301,9 +301,7 @@ namespace TeXCVWin
 
         public override string ToString()
         {
-            string s;
-            s = "OTHER: " + ClassificationCode + " " + Date + " " + Description;
-            return s;
+            return "OTHER: " + ClassificationCode + " " + Date + " " + Description;
         }
 
     }
@@ -354,8 +352,7 @@ namespace TeXCVWin
         public override string Year4 { get { return GetYear(Date); } }
         public override string ToString()
         {
-            string s = "COMITE " + CongressName + " " + Date + " " + Role.ToString();
-            return s;
+            return "COMITE " + CongressName + " " + Date + " " + Role;
         }
 
     }
@@ -517,8 +514,7 @@ namespace TeXCVWin
                 string ext = Path.GetExtension(Link);
                 // Appends "Preprint" before the extension in the same folder. Example:
                 // "c:\p\a.pdf" becomes "c:\p\aPreprint.pdf".
-                string outfilename = Path.Combine(dir ?? "", fname + "Preprint" + ext);
-                return outfilename;
+                return Path.Combine(dir ?? "", fname + "Preprint" + ext);
             }
         }
 
@@ -725,7 +721,7 @@ namespace TeXCVWin
                     return Author;
             }
         }
-        public string FirstAuthorSurname { get { string s = FirstAuthor; return AuthorSurname(s); } }
+        public string FirstAuthorSurname { get { return AuthorSurname(FirstAuthor); } }
 
         /// <summary>
         /// Both the owner's name and surname must appear within the first author's text. Matching
@@ -890,7 +886,7 @@ namespace TeXCVWin
                 string s = string.Empty;
                 // Checks every research project in the global list; the cost grows with the number
                 // of activities on each read.
-                var q = from pu in Program.LP.TheList.Cast<ResearchActivity>()
+                var q = from pu in Program.LP.TheList
                         where pu is ResearchProj
                         select (ResearchProj)pu;
 
