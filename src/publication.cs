@@ -424,8 +424,7 @@ namespace TeXCVWin
 
         /// <summary>
         /// Collects the first letter of up to three title words, skipping articles and short
-        /// function words in English and Spanish. Despite its name, "trivial" is true for words
-        /// that are kept.
+        /// function words in English and Spanish.
         /// </summary>
         string BiBTeXInitials(string s)
         {
@@ -434,15 +433,15 @@ namespace TeXCVWin
             string r = "";
             foreach (string w in ss)
             {
-                bool trivial = true;
+                bool kept = true;
                 foreach (string triv in triviallist)
                 {
                     // Example: "The design of robots" gives "dr", since only two words remain
                     // after skipping.
-                    if (w.ToLower() == triv) trivial = false;
+                    if (w.ToLower() == triv) kept = false;
                 }
 
-                if (trivial == true) r += w[0];
+                if (kept) r += w[0];
 
 
                 // Stops after three initials so the tag stays short.
@@ -796,20 +795,20 @@ namespace TeXCVWin
                 {
                     authors = Author.Split(',');
 
-                    bool ItHasLessThanTwoWordsSplittedByAnd = false;
+                    bool APartHasLessThanTwoWords = false;
                     foreach (string a in authors)
                     {
                         string[] sp = a.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                         if (sp.Length < 2)
                         {
-                            ItHasLessThanTwoWordsSplittedByAnd = true;
+                            APartHasLessThanTwoWords = true;
                         }
 
                     }
                     // If any comma-separated part has fewer than two words, the commas are taken
                     // as "Surname, Name" separators, and the whole text is handled as a single
                     // author.
-                    if (ItHasLessThanTwoWordsSplittedByAnd)
+                    if (APartHasLessThanTwoWords)
                     {
                         authors = new string[] { Author };
                         oldformat = true;
